@@ -611,8 +611,8 @@ namespace ValreNia
                         // column_type with extras. For example, the row ("int", "10") builds "like
                         // '%int(10)%'", which matches a stored "int(10) unsigned". The row
                         // ("varchar", "60") builds "%varchar(60)%".
-                        string[] chk = { "select count(*) from columns where table_schema='", MySqlHelper.EscapeString(Convert.ToString(strReg.GetValue(1))), "' and table_name='", Convert.ToString(TableName), "' and column_name='", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[1]), "' and column_type like '%", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]), "(", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[3]), ")%'" };
-                        rstr = String.Concat(chk);
+                        string[] chkType = { "select count(*) from columns where table_schema='", MySqlHelper.EscapeString(Convert.ToString(strReg.GetValue(1))), "' and table_name='", Convert.ToString(TableName), "' and column_name='", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[1]), "' and column_type like '%", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]), "(", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[3]), ")%'" };
+                        rstr = String.Concat(chkType);
                     }
 
                     // The column exists but its type or length differs from the expected list, so

@@ -28,7 +28,7 @@ namespace ValreNia
             MainClass.objConn.ConnectionString = MainClass.ConStr.ToString();
             this.BackColor = System.Drawing.Color.FromArgb(223, 237, 255);
 
-            if (MainClass.CheckLoginType == MainClass.LoginType.Administrator || MainClass.CheckLoginType == MainClass.LoginType.Normal)
+            if (MainClass.CheckLoginType == MainClass.LoginType.Admin || MainClass.CheckLoginType == MainClass.LoginType.Normal)
             {
                 MainClass.OpenConnection("Select cid,cname from tblconsultant order by cname", "Dr");
             }
@@ -60,7 +60,7 @@ namespace ValreNia
             // Row 0 is the "Show All" entry, so consultant rows start at index 1 and max always
             // equals dt.Rows.Count.
             int max = 1;
-            if (MainClass.CheckLoginType == MainClass.LoginType.Administrator || MainClass.CheckLoginType == MainClass.LoginType.Normal)
+            if (MainClass.CheckLoginType == MainClass.LoginType.Admin || MainClass.CheckLoginType == MainClass.LoginType.Normal)
             {
 
                 DataTable dt = new DataTable();

@@ -24,7 +24,7 @@ namespace ValreNia
             label3.BackColor = Color.FromArgb(223, 237, 255);
             label3.ForeColor = Color.FromArgb(0, 128, 128);
             MainClass.objConn.ConnectionString = MainClass.ConStr.ToString();
-            if (MainClass.CheckLoginType == MainClass.LoginType.Single ||
+            if (MainClass.CheckLoginType == MainClass.LoginType.Admin ||
                 MainClass.CheckLoginType == MainClass.LoginType.Normal)
                 MainClass.OpenConnection("Select cid,cname from tblconsultant order by cname", "Dr");
             // Consultant logins load only their own record, matched by name from column 3 of the
@@ -42,7 +42,7 @@ namespace ValreNia
         private void frmDiagnoseRpt_Load(object sender, EventArgs e)
         {
             var i = 1;
-            if (MainClass.CheckLoginType == MainClass.LoginType.Single ||
+            if (MainClass.CheckLoginType == MainClass.LoginType.Admin ||
                 MainClass.CheckLoginType == MainClass.LoginType.Normal)
             {
                 var dt = new DataTable();

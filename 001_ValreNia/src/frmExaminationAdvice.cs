@@ -167,7 +167,7 @@ namespace ValreNia
                         // Every slice is filled into the same "Timely3" table, so rows accumulate
                         // across iterations; the 'till ...' literal labels each slice in the
                         // report.
-                        qry = "select 'till " + showend1.Day + "-" + garlarex.Sound.GetMonthName(showend1.Month) + "-" + showend1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showend1.Year + "-" + showend1.Month + "-" + showend1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
+                        qry = "select 'till " + showend1.Day + "-" + tonysound.Sound.GetMonthName(showend1.Month) + "-" + showend1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showend1.Year + "-" + showend1.Month + "-" + showend1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
                         MySqlDap = new MySqlDataAdapter(qry, MySqlCon);
                         AddQueryParameters();
                         MySqlDap.Fill(dsReceipt, "Timely3");
@@ -182,7 +182,7 @@ namespace ValreNia
                     // Runs once more after the loop for the remainder up to the month end; in a
                     // 28-day February, strt1 is already past the month end, so this range is
                     // empty.
-                    qry = "select 'till " + showto1.Day + "-" + garlarex.Sound.GetMonthName(showto1.Month) + "-" + showto1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showto1.Year + "-" + showto1.Month + "-" + showto1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
+                    qry = "select 'till " + showto1.Day + "-" + tonysound.Sound.GetMonthName(showto1.Month) + "-" + showto1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showto1.Year + "-" + showto1.Month + "-" + showto1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
                     MySqlDap = new MySqlDataAdapter(qry, MySqlCon);
                     AddQueryParameters();
                     MySqlDap.Fill(dsReceipt, "Timely3");
@@ -200,7 +200,7 @@ namespace ValreNia
                     TimeSpan tskip1 = showto1 - showend1;
                     while (tskip1.Days >= 0)
                     {
-                        qry = "select 'till " + showend1.Day + "-" + garlarex.Sound.GetMonthName(showend1.Month) + "-" + showend1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo where visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showend1.Year + "-" + showend1.Month + "-" + showend1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
+                        qry = "select 'till " + showend1.Day + "-" + tonysound.Sound.GetMonthName(showend1.Month) + "-" + showend1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo where visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showend1.Year + "-" + showend1.Month + "-" + showend1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
                         MySqlDap = new MySqlDataAdapter(qry, MySqlCon);
                         AddQueryParameters();
                         MySqlDap.Fill(dsReceipt, "Timely3");
@@ -210,7 +210,7 @@ namespace ValreNia
                         tskip1 = showto1 - showend1;
                     }
 
-                    qry = "select 'till " + showto1.Day + "-" + garlarex.Sound.GetMonthName(showto1.Month) + "-" + showto1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo where visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showto1.Year + "-" + showto1.Month + "-" + showto1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
+                    qry = "select 'till " + showto1.Day + "-" + tonysound.Sound.GetMonthName(showto1.Month) + "-" + showto1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo where visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showto1.Year + "-" + showto1.Month + "-" + showto1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
                     MySqlDap = new MySqlDataAdapter(qry, MySqlCon);
                     AddQueryParameters();
                     MySqlDap.Fill(dsReceipt, "Timely3");

@@ -187,7 +187,7 @@ namespace ValreNia
                     // reaches the 35th day.
                     while (t2.Days >= 0)
                     {
-                        strsql = "select 'till " + d.Day + "-" + garlarex.Sound.GetMonthName(d.Month) + "-" + d.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '" 
+                        strsql = "select 'till " + d.Day + "-" + tonysound.Sound.GetMonthName(d.Month) + "-" + d.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '" 
                             + dc.Year + "-" + dc.Month + "-" + dc.Day + "' and regdate <= '" + d.Year + "-" + d.Month + "-" + d.Day + "' and past_history like @history"
                             + " group by date_format(regdate,'%Y-%m'),past_history";
                         
@@ -205,7 +205,7 @@ namespace ValreNia
                     // This query covers what is left after the loop, from dc to the month end. For
                     // a 31-day month that is 29-31. For a 28-day February the loop already ended
                     // on the 28th, so here dc is 1 Mar and the range is empty and adds no row.
-                    strsql = "select 'till " + del.Day + "-" + garlarex.Sound.GetMonthName(del.Month) + "-" + del.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
+                    strsql = "select 'till " + del.Day + "-" + tonysound.Sound.GetMonthName(del.Month) + "-" + del.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
                             + dc.Year + "-" + dc.Month + "-" + dc.Day + "' and regdate <= '" + del.Year + "-" + del.Month + "-" + del.Day + "' and past_history like @history"
                             + " group by date_format(regdate,'%Y-%m'),past_history";
 
@@ -231,7 +231,7 @@ namespace ValreNia
                     TimeSpan t2 = del - dc;
                     while (t2.Days >= 0)
                     {
-                        strsql = "select 'till " + dc.Day + "-" + garlarex.Sound.GetMonthName(dc.Month) + "-" + dc.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
+                        strsql = "select 'till " + dc.Day + "-" + tonysound.Sound.GetMonthName(dc.Month) + "-" + dc.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
                             + ds.Year + "-" + ds.Month + "-" + ds.Day + "' and regdate <= '" + dc.Year + "-" + dc.Month + "-" + dc.Day + "' and past_history like @history"
                             + " group by date_format(regdate,'%Y-%m'),past_history";
 
@@ -244,7 +244,7 @@ namespace ValreNia
                         t2 = del - dc;
                     }
 
-                    strsql = "select 'till " + del.Day + "-" + garlarex.Sound.GetMonthName(del.Month) + "-" + del.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
+                    strsql = "select 'till " + del.Day + "-" + tonysound.Sound.GetMonthName(del.Month) + "-" + del.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
                             + ds.Year + "-" + ds.Month + "-" + ds.Day + "' and regdate <= '" + del.Year + "-" + del.Month + "-" + del.Day + "' and past_history like @history"
                             + " group by date_format(regdate,'%Y-%m'),past_history";
 

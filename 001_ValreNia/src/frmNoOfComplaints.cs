@@ -494,7 +494,7 @@ namespace ValreNia
                     {
                         // The label is a literal column, so each block yields exactly one row,
                         // even when the count is zero.
-                        sq = "select 'till " + LastDayOfMonth.Day + "-" + garlarex.Sound.GetMonthName(LastDayOfMonth.Month) + "-" + LastDayOfMonth.Year + "' Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + StartDayOfMonth.Year + "-" + StartDayOfMonth.Month + "-" + StartDayOfMonth.Day + "' and visit_date <= '" + LastDayOfMonth.Year + "-" + LastDayOfMonth.Month + "-" + LastDayOfMonth.Day + "'";
+                        sq = "select 'till " + LastDayOfMonth.Day + "-" + tonysound.Sound.GetMonthName(LastDayOfMonth.Month) + "-" + LastDayOfMonth.Year + "' Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + StartDayOfMonth.Year + "-" + StartDayOfMonth.Month + "-" + StartDayOfMonth.Day + "' and visit_date <= '" + LastDayOfMonth.Year + "-" + LastDayOfMonth.Month + "-" + LastDayOfMonth.Day + "'";
                         sq = sq + " and chief_complaint like @Complaint";
                         MySqlDap = new MySqlDataAdapter(sq, MySqlCon);
                         AddReportParameters();
@@ -509,7 +509,7 @@ namespace ValreNia
                     }
                     // The final block always runs and always ends on the month end, whatever is
                     // left after the loop.
-                    sq = "select 'till " + EndDayOfMonth.Day + "-" + garlarex.Sound.GetMonthName(EndDayOfMonth.Month) + "-" + EndDayOfMonth.Year + "' Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + StartDayOfMonth.Year + "-" + StartDayOfMonth.Month + "-" + StartDayOfMonth.Day + "' and visit_date <= '" + EndDayOfMonth.Year + "-" + EndDayOfMonth.Month + "-" + EndDayOfMonth.Day + "'";
+                    sq = "select 'till " + EndDayOfMonth.Day + "-" + tonysound.Sound.GetMonthName(EndDayOfMonth.Month) + "-" + EndDayOfMonth.Year + "' Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + StartDayOfMonth.Year + "-" + StartDayOfMonth.Month + "-" + StartDayOfMonth.Day + "' and visit_date <= '" + EndDayOfMonth.Year + "-" + EndDayOfMonth.Month + "-" + EndDayOfMonth.Day + "'";
                     sq = sq + " and chief_complaint like @Complaint";
                     MySqlDap = new MySqlDataAdapter(sq, MySqlCon);
                     AddReportParameters();
@@ -529,7 +529,7 @@ namespace ValreNia
                     // the consultant join.
                     while (ts1.Days > 0)
                     {
-                        sq = "select 'till " + dtt2.Day + "-" + garlarex.Sound.GetMonthName(dtt2.Month) + "-" + dtt2.Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + dtt1.Year + "-" + dtt1.Month + "-" + dtt1.Day + "' and visit_date <= '" + dtt2.Year + "-" + dtt2.Month + "-" + dtt2.Day + "'";
+                        sq = "select 'till " + dtt2.Day + "-" + tonysound.Sound.GetMonthName(dtt2.Month) + "-" + dtt2.Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + dtt1.Year + "-" + dtt1.Month + "-" + dtt1.Day + "' and visit_date <= '" + dtt2.Year + "-" + dtt2.Month + "-" + dtt2.Day + "'";
                         sq = sq + " and chief_complaint like @Complaint";
                         MySqlDap = new MySqlDataAdapter(sq, MySqlCon);
                         AddReportParameters();
@@ -538,7 +538,7 @@ namespace ValreNia
                         dtt2 = dtt1.AddDays(6);
                         ts1 = dtt - dtt2;
                     }
-                    sq = "select 'till " + dtt.Day + "-" + garlarex.Sound.GetMonthName(dtt.Month) + "-" + dtt.Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + dtt1.Year + "-" + dtt1.Month + "-" + dtt1.Day + "' and visit_date <= '" + dtt.Year + "-" + dtt.Month + "-" + dtt.Day + "' and chief_complaint like @Complaint";
+                    sq = "select 'till " + dtt.Day + "-" + tonysound.Sound.GetMonthName(dtt.Month) + "-" + dtt.Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + dtt1.Year + "-" + dtt1.Month + "-" + dtt1.Day + "' and visit_date <= '" + dtt.Year + "-" + dtt.Month + "-" + dtt.Day + "' and chief_complaint like @Complaint";
                     MySqlDap = new MySqlDataAdapter(sq, MySqlCon);
                     AddReportParameters();
                     MySqlDap.Fill(dsReceipt, "Timely1");

@@ -202,7 +202,7 @@ namespace ValreNia
                         // count(*) with no group by always returns one row, so every block shows
                         // in the report, even with a count of zero. The label text is built in C#
                         // so each row reads "till <block end>".
-                        Query = "select 'till "+dt.Day+"-"+ garlarex.Sound.GetMonthName(dt.Month) + "-" + dt.Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + dt.Year + "-" + dt.Month + "-" + dt.Day + "'";
+                        Query = "select 'till "+dt.Day+"-"+ tonysound.Sound.GetMonthName(dt.Month) + "-" + dt.Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + dt.Year + "-" + dt.Month + "-" + dt.Day + "'";
                         MySqlDap = new MySqlDataAdapter(Query, MySqlCon);
                         MySqlDap.Fill(dsReceipt, "Timely");
                         // The next block starts the day after the previous one ended. Both bounds
@@ -213,7 +213,7 @@ namespace ValreNia
                     }
                     // The final block runs from the day after the last full block to the month's
                     // last day.
-                    Query = "select 'till " + Convert.ToDateTime(LastDate+" 00:00:00").Day + "-" + garlarex.Sound.GetMonthName(Convert.ToDateTime(LastDate + " 00:00:00").Month) + "-" +Convert.ToDateTime(LastDate + " 00:00:00").Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + Convert.ToDateTime(LastDate + " 00:00:00").Year + "-" + Convert.ToDateTime(LastDate + " 00:00:00").Month + "-" + Convert.ToDateTime(LastDate + " 00:00:00").Day + "'";
+                    Query = "select 'till " + Convert.ToDateTime(LastDate+" 00:00:00").Day + "-" + tonysound.Sound.GetMonthName(Convert.ToDateTime(LastDate + " 00:00:00").Month) + "-" +Convert.ToDateTime(LastDate + " 00:00:00").Year + "' Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + Convert.ToDateTime(LastDate + " 00:00:00").Year + "-" + Convert.ToDateTime(LastDate + " 00:00:00").Month + "-" + Convert.ToDateTime(LastDate + " 00:00:00").Day + "'";
                     MySqlDap = new MySqlDataAdapter(Query, MySqlCon);
                     MySqlDap.Fill(dsReceipt, "Timely");
                     MySqlCon.Close();
@@ -229,7 +229,7 @@ namespace ValreNia
                     // consultant, so a block with no visits gives no row.
                     while (c.Days >= 0)
                     {
-                        Query = "select 'till " + dt.Day + "-" + garlarex.Sound.GetMonthName(dt.Month) + "-" + dt.Year + "' Date,cname cid,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + dt.Year + "-" + dt.Month + "-" + dt.Day + "' and CI.Cid = @Cid group by date_format(visit_date,'%Y-%m'),cid";
+                        Query = "select 'till " + dt.Day + "-" + tonysound.Sound.GetMonthName(dt.Month) + "-" + dt.Year + "' Date,cname cid,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + dt.Year + "-" + dt.Month + "-" + dt.Day + "' and CI.Cid = @Cid group by date_format(visit_date,'%Y-%m'),cid";
                         MySqlDap = new MySqlDataAdapter(Query, MySqlCon);
                         MySqlDap.SelectCommand.Parameters.AddWithValue("@Cid", Convert.ToString(cmbDrName.SelectedValue));
                         MySqlDap.Fill(dsReceipt, "Timely");
@@ -237,7 +237,7 @@ namespace ValreNia
                         dt = st.AddDays(6);
                         c = Convert.ToDateTime(LastDate) - dt;// Convert string to DateTime.
                     }
-                    Query = "select 'till " + Convert.ToDateTime(LastDate).Day + "-" + garlarex.Sound.GetMonthName(Convert.ToDateTime(LastDate).Month) + "-" + Convert.ToDateTime(LastDate).Year + "' Date,cname cid,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + Convert.ToDateTime(LastDate).Year + "-" + Convert.ToDateTime(LastDate).Month + "-" + Convert.ToDateTime(LastDate).Day + "' and CI.Cid = @Cid group by date_format(visit_date,'%Y-%m'),cid";
+                    Query = "select 'till " + Convert.ToDateTime(LastDate).Day + "-" + tonysound.Sound.GetMonthName(Convert.ToDateTime(LastDate).Month) + "-" + Convert.ToDateTime(LastDate).Year + "' Date,cname cid,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + Convert.ToDateTime(LastDate).Year + "-" + Convert.ToDateTime(LastDate).Month + "-" + Convert.ToDateTime(LastDate).Day + "' and CI.Cid = @Cid group by date_format(visit_date,'%Y-%m'),cid";
                     MySqlDap = new MySqlDataAdapter(Query, MySqlCon);
                     MySqlDap.SelectCommand.Parameters.AddWithValue("@Cid", Convert.ToString(cmbDrName.SelectedValue));
                     MySqlDap.Fill(dsReceipt, "Timely");

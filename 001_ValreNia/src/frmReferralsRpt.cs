@@ -18,7 +18,7 @@ namespace ValreNia
             label3.BackColor = System.Drawing.Color.FromArgb(223, 237, 255);
             label3.ForeColor = System.Drawing.Color.FromArgb(0, 128, 128);
             MainClass.objConn.ConnectionString = MainClass.ConStr.ToString();
-            if (MainClass.CheckLoginType == MainClass.LoginType.Normal || MainClass.CheckLoginType == MainClass.LoginType.Super)
+            if (MainClass.CheckLoginType == MainClass.LoginType.Normal || MainClass.CheckLoginType == MainClass.LoginType.Admin)
                 MainClass.OpenConnection("Select cid,cname from tblconsultant order by cname", "Dr");
 
             // A Consultant login sees only the consultant whose name matches column 3 of the first
@@ -53,7 +53,7 @@ namespace ValreNia
         private void frmReferralsRpt_Load(object sender, EventArgs e)
         {
             int i = 1;
-            if (MainClass.CheckLoginType == MainClass.LoginType.Normal || MainClass.CheckLoginType == MainClass.LoginType.Super)
+            if (MainClass.CheckLoginType == MainClass.LoginType.Normal || MainClass.CheckLoginType == MainClass.LoginType.Admin)
             {
                 // Row 0 is the "Show All" entry. Its value is the text "Show All", not a cid.
                 // ShowReport checks the displayed text to skip the consultant filter.

@@ -230,7 +230,7 @@ namespace ValreNia
 
                     while (t1.Days >= 0)
                     {
-                        strSql = "select 'till " + d2.Day + "-" + garlarex.Sound.GetMonthName(d2.Month) + "-" + d2.Year + "' Date,sum(fee) Fee from tblconsultationinfo where visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + d2.Year + "-" + d2.Month + "-" + d2.Day + "'";
+                        strSql = "select 'till " + d2.Day + "-" + tonysound.Sound.GetMonthName(d2.Month) + "-" + d2.Year + "' Date,sum(fee) Fee from tblconsultationinfo where visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + d2.Year + "-" + d2.Month + "-" + d2.Day + "'";
 
                         MySqlDap = new MySqlDataAdapter(strSql, MySqlCon);
                         MySqlDap.Fill(dsReceipt, "Timely2");
@@ -245,7 +245,7 @@ namespace ValreNia
                     // end. For a 31-day month that is the 29th to the 31st, labelled "till
                     // 31-...". When d1 has already passed vDate, this query still returns one row,
                     // with the range empty and sum(fee) NULL.
-                    strSql = "select 'till " + vDate.Day + "-" + garlarex.Sound.GetMonthName(vDate.Month) + "-" + vDate.Year + "' Date,sum(fee) Fee from tblconsultationinfo where visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + vDate.Year + "-" + vDate.Month + "-" + vDate.Day + "'";
+                    strSql = "select 'till " + vDate.Day + "-" + tonysound.Sound.GetMonthName(vDate.Month) + "-" + vDate.Year + "' Date,sum(fee) Fee from tblconsultationinfo where visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + vDate.Year + "-" + vDate.Month + "-" + vDate.Day + "'";
                     MySqlDap = new MySqlDataAdapter(strSql, MySqlCon);
                     MySqlDap.Fill(dsReceipt, "Timely2");
 
@@ -268,7 +268,7 @@ namespace ValreNia
   
                     while (t1.Days >= 0)
                     {
-                        strSql = "select 'till " + d2.Day + "-" + garlarex.Sound.GetMonthName(d2.Month) + "-" + d2.Year + "' Date,cname cid,sum(fee) Fee from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + d2.Year + "-" + d2.Month + "-" + d2.Day + "' and CI.Cid = @cid group by date_format(visit_date,'%Y-%m'),cid";
+                        strSql = "select 'till " + d2.Day + "-" + tonysound.Sound.GetMonthName(d2.Month) + "-" + d2.Year + "' Date,cname cid,sum(fee) Fee from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + d2.Year + "-" + d2.Month + "-" + d2.Day + "' and CI.Cid = @cid group by date_format(visit_date,'%Y-%m'),cid";
                         
                         MySqlDap = new MySqlDataAdapter(strSql, MySqlCon);
                         // Each adapter gets a new command, so @cid is added again on every pass.
@@ -281,7 +281,7 @@ namespace ValreNia
                         t1 = vDate - d2;
                     }
 
-                    strSql = "select 'till " + vDate.Day + "-" + garlarex.Sound.GetMonthName(vDate.Month) + "-" + vDate.Year + "' Date,cname cid,sum(fee) Fee from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + vDate.Year + "-" + vDate.Month + "-" + vDate.Day + "' and CI.Cid = @cid group by date_format(visit_date,'%Y-%m'),cid";
+                    strSql = "select 'till " + vDate.Day + "-" + tonysound.Sound.GetMonthName(vDate.Month) + "-" + vDate.Year + "' Date,cname cid,sum(fee) Fee from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + vDate.Year + "-" + vDate.Month + "-" + vDate.Day + "' and CI.Cid = @cid group by date_format(visit_date,'%Y-%m'),cid";
                     
                     MySqlDap = new MySqlDataAdapter(strSql, MySqlCon);
                     MySqlDap.SelectCommand.Parameters.AddWithValue("@cid", cmbDrName.SelectedValue.ToString());

@@ -17,7 +17,7 @@ namespace ValreNia
             InitializeComponent();
             MainClass.ApplyStyle(this);
             this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
-            if (MainClass.CheckLoginType == MainClass.LoginType.ADMIN || MainClass.CheckLoginType == MainClass.LoginType.Normal)
+            if (MainClass.CheckLoginType == MainClass.LoginType.Admin || MainClass.CheckLoginType == MainClass.LoginType.Normal)
             {
                 MainClass.OpenConnection("Select cid,cname from tblconsultant order by cname", "DrNames");
             }
@@ -54,7 +54,7 @@ namespace ValreNia
             System.Data.DataTable table = new DataTable();
             table.Columns.Add(new DataColumn("cname", typeof(string)));
             table.Columns.Add(new DataColumn("cid", typeof(string)));
-            if (MainClass.CheckLoginType == MainClass.LoginType.ADMIN || MainClass.CheckLoginType == MainClass.LoginType.Normal)
+            if (MainClass.CheckLoginType == MainClass.LoginType.Admin || MainClass.CheckLoginType == MainClass.LoginType.Normal)
             {
                 // Admin and normal users get a leading "Show All" entry whose value is the literal
                 // text "Show All". The checks elsewhere compare SelectedValue to that text, so a

@@ -952,6 +952,16 @@ namespace ValreNia.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap renteVexLogo {
+            get {
+                object obj = ResourceManager.GetObject("renteVexLogo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap SCH {
             get {
                 object obj = ResourceManager.GetObject("SCH", resourceCulture);
