@@ -5,8 +5,10 @@
 set -u
 cd "$(dirname "$0")/.."
 root=$(pwd)
-dotnet build -nologo -v q tests/ValreNia.Tests/ValreNia.Tests.csproj >/tmp/valrenia-build.log 2>&1 \
-  || { grep -E "error|rror\(s\)" /tmp/valrenia-build.log | sort -u | head -40; echo "0 passed, 1 failed"; exit 1; }
+log=$(mktemp /tmp/valrenia-build.XXXXXX)
+dotnet build -nologo -v q tests/ValreNia.Tests/ValreNia.Tests.csproj >"$log" 2>&1 \
+  || { grep -E "error|rror\(s\)" "$log" | sort -u | head -40; echo "0 passed, 1 failed"; exit 1; }
+rm -f "$log"
 [ -f "/Business Objects/2.7/Bin/keycode.dll" ] || bash stubs/install-crystal.sh
 
 tmp=$(mktemp -d /tmp/valrenia-test.XXXXXX)
