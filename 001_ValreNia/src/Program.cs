@@ -13,6 +13,8 @@ namespace ValreNia
     static class Program
     {
         public static ApplicationContext valreNia;
+        // Motherboard id, volume serial, MAC address and fingerprint, read by frmActivate.
+        public static string[] MachineIds = { "", "0", "", "" };
         [DllImport("kernel32.dll")]
         static extern long GetVolumeInformation(string PathName, StringBuilder VolumeNameBuffer, UInt32 VolumeNameSize, ref UInt32 VolumeSerialNumber, ref UInt32 MaximumComponentLength, ref UInt32 FileSystemFlags, StringBuilder FileSystemNameBuffer, UInt32 FileSystemNameSize);
 
@@ -73,6 +75,7 @@ namespace ValreNia
             // Prefixing the major version, for example 3 gives "3MB11234AA", makes the fingerprint
             // change on a major upgrade and forces reactivation.
             hostId = Convert.ToString(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.Major) + hostId;
+            MachineIds = new string[] { MBId, Convert.ToString(serNum), MACAddress, hostId };
             //IDs for activated version of ValreNia+ D are transferred to registry
             if (rk == null)
             {
