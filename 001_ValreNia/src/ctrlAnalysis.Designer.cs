@@ -140,7 +140,7 @@ namespace ValreNia
             // ctrlAnalysis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.lblAnalysis);
             this.Controls.Add(this.grpType);
             this.Controls.Add(this.lblDate);
