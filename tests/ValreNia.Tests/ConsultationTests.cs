@@ -110,6 +110,19 @@ namespace ValreNia.Tests
         }
 
         [Fact]
+        public void ConsultantLoginConsultsAsItselfOnly()
+        {
+            Db.Exec("insert into tblconsultant (cid,cname,cstatus) values ('C2','Dr Iyer',1)");
+            MainClass.objDS.Tables["Security"].Rows[0][3] = "Dr Iyer";
+            MainClass.objDS.Tables["Security"].Rows[0][4] = "0";
+            var f = Open();
+            var list = UI.Get<ComboBox>(f, "cmbConsultant");
+            Assert.Equal(1, list.Items.Count);
+            Assert.Equal("C2", list.SelectedValue);
+            f.Close();
+        }
+
+        [Fact]
         public void RefusesConsultationWithoutPatient()
         {
             var f = Open();
