@@ -57,6 +57,7 @@ namespace ValreNia
             Msg = "Dear " + Convert.ToString(Name) + ",\n\nWe would like to confirm that you have an appointment with Dr. " +
             Convert.ToString(DrName) + " on " + dtScheduleDate.ToString("dd MMM yyyy") + " at " + dtScheduleTime.ToString("hh:mm tt") + ".\n\n\n\nThanks.\n\n" +
             Convert.ToString(MainClass.objDS.Tables["ClinicInfo"].Rows[0].ItemArray[1]);
+            MainClass.ClearTable("tmpSMS");
             MainClass.OpenConnection(@"select * from tblsmssettings","tmpSMS");
             String sURL;
             sURL = "http://sms.goforsms.com/sendsms.asp?user=" + Uri.EscapeDataString(Convert.ToString(MainClass.objDS.Tables["tmpSMS"].Rows[0].ItemArray[1])) + 

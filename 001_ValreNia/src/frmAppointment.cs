@@ -188,9 +188,8 @@ namespace ValreNia
             Int16 appHour;
             appHour = Convert.ToInt16(cbHour.SelectedItem);
             Int16 min1 = Convert.ToInt16(cbMin.SelectedItem);
-            // Here any PM hour gets 12 added, so 12 PM becomes 24. This differs from the stored
-            // sTime, where 12 PM stays 12.
-            if (cbT.SelectedItem.ToString() == "PM") { appHour = (Int16)(appHour + 12); }
+            // A PM hour gets 12 added except 12 PM, as in the stored sTime.
+            if (cbT.SelectedItem.ToString() == "PM" && appHour != 12) { appHour = (Int16)(appHour + 12); }
           
             if (Convert.ToString(cmbDrName.SelectedValue) == "") { msg = msg + "Select Consultant.\n"; flag = true; }
             Int16 newt = appHour;
@@ -584,9 +583,8 @@ namespace ValreNia
             TimeSpan ts = dt1 - todaysDate1;
             // The appointment is at least a day away, so reminders default on when configured. The
             // SMS time defaults to one hour before the appointment. For example, 15:30 gives 14,
-            // shown as 02 PM. The 13:00 slot gives 12, which takes the AM branch because only
-            // hours above 12 are shifted. Only the hour and AM/PM are set; the minute follows
-            // cbMin.
+            // shown as 02 PM, and 13:00 gives 12 PM. Only the hour and AM/PM are set; the minute
+            // follows cbMin.
             if (Convert.ToInt16(ts.Days) >= 1 || Convert.ToInt16(ts.Hours) >= 24)
             {
                 if (MainClass.objDS.Tables["SMTP"].Rows.Count == 1 && MainClass.GetNextId("select name from tblclinicsettings") != "" && MainClass.GetNextId("select email from tblclinicsettings") != "" && Convert.ToString(regKey.GetValue("SMTP")) == "1")
@@ -604,7 +602,7 @@ namespace ValreNia
                     rbSMS.Enabled = true; rbSMS.Checked = true;
                     DateTime smsTime = dt1.AddHours(-1);
                     int hr1 = (Convert.ToInt16(smsTime.Hour));
-                    if (hr1 > 12) { hr1 = hr1 - 12; cbSMST.SelectedItem = "PM"; } else { cbSMST.SelectedItem = "AM"; }
+                    cbSMST.SelectedItem = hr1 >= 12 ? "PM" : "AM"; hr1 = (hr1 + 11) % 12 + 1;
                     if (hr1 < 10)
                     {
                         cbSMSHour.SelectedItem = Convert.ToString("0" + hr1);
@@ -643,9 +641,7 @@ namespace ValreNia
             }
             else if (Convert.ToInt16(ts.Days) == 0 && Convert.ToInt16(ts.Hours) >= 1)
             {
-                // This e-mail reminder branch tests the SMS settings and the SMS registry flag,
-                // not SMTP.
-                if (MainClass.objDS.Tables["SMS"].Rows.Count == 1 && MainClass.GetNextId("select name from tblclinicsettings") != "" && MainClass.GetNextId("select email from tblclinicsettings") != "" && Convert.ToString(regKey.GetValue("SMS")) == "1")
+                if (MainClass.objDS.Tables["SMTP"].Rows.Count == 1 && MainClass.GetNextId("select name from tblclinicsettings") != "" && MainClass.GetNextId("select email from tblclinicsettings") != "" && Convert.ToString(regKey.GetValue("SMTP")) == "1")
                 {
                     rbSch.Enabled = true;
                     rbSch.Checked = false;
@@ -659,7 +655,7 @@ namespace ValreNia
                     rbSMS.Enabled = true;
                     rbSMS.Checked = true;
                     int hr1 = (Convert.ToInt16(dt1.AddHours(-1).Hour));
-                    if (hr1 > 12) { hr1 = hr1 - 12; cbSMST.SelectedItem = "PM"; } else { cbSMST.SelectedItem = "AM"; }
+                    cbSMST.SelectedItem = hr1 >= 12 ? "PM" : "AM"; hr1 = (hr1 + 11) % 12 + 1;
                     if (hr1 < 10)
                     {
                         cbSMSHour.SelectedItem = Convert.ToString("0" + hr1);

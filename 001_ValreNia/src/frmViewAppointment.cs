@@ -131,7 +131,7 @@ namespace ValreNia
             {
                 sql = sql + " and app_status='3'";
             }
-            sql = sql + " order by sch_date, sch_time";
+            sql = sql + " order by sch_date, tblscheduler.sch_time";
             MainClass.OpenConnection(sql, "Scheduler");
             gvAppointment.AutoGenerateColumns = false;
             // The toolbar buttons are switched on here for any non-empty result. RowStateChanged
@@ -394,14 +394,13 @@ namespace ValreNia
 
         private void gvAppointment_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
         {
-            if (Convert.ToString(gvAppointment.SelectedRows.Count) == "1")
+            if (e.Row.Selected)
             {
                 // Grid cell indexes count columns in designer order, hidden ones included: 0 id, 1
-                // Del, 2 AppDate, 3 AppTime, 8 drName, 9 colStatus. With FullRowSelect and
-                // MultiSelect off, SelectedCells holds only the selected row, so these indexes
-                // point at that row's cells. Reordering the designer columns would shift every
-                // index used here and in the tool handlers.
-                DateTime apdate = Convert.ToDateTime(gvAppointment.SelectedCells[2].Value);
+                // Del, 2 AppDate, 3 AppTime, 8 drName, 9 colStatus, read from the row just
+                // selected (Mono raises this event while SelectedCells still changes). Reordering
+                // the designer columns would shift every index used here and in the tool handlers.
+                DateTime apdate = Convert.ToDateTime(e.Row.Cells[2].Value);
                 // dtdiff is in whole days: positive for a past date, 0 for today, negative for a
                 // future date. For example, an appointment dated two days ago gives 2.
                 TimeSpan date=DateTime.Today.Subtract(apdate);
@@ -410,7 +409,7 @@ namespace ValreNia
                 // The time cell holds text such as "03:30PM", so Convert.ToDateTime reads it as
                 // that time on today's date. time is then positive once the slot has passed today.
                 // For example, at 4:00PM with a 3:30PM slot, TotalMinutes is 30.
-                DateTime aptime = Convert.ToDateTime(gvAppointment.SelectedCells[3].Value);
+                DateTime aptime = Convert.ToDateTime(e.Row.Cells[3].Value);
                 TimeSpan time = DateTime.Now.Subtract(aptime);
 
                 if(dtdiff==0)
@@ -458,15 +457,15 @@ namespace ValreNia
                     toolNoShow.Enabled = false;
                 }
                // Whatever the date, an appointment that is already closed cannot be edited.
-               if (Convert.ToString(gvAppointment.SelectedCells[9].Value) == "Cancelled")
+               if (Convert.ToString(e.Row.Cells[9].Value) == "Cancelled")
                     {
                         toolEdit.Enabled = false;
                     }
-               if (Convert.ToString(gvAppointment.SelectedCells[9].Value) == "Completed")
+               if (Convert.ToString(e.Row.Cells[9].Value) == "Completed")
                     {
                         toolEdit.Enabled = false;
                     }
-               if (Convert.ToString(gvAppointment.SelectedCells[9].Value) == "No Show")
+               if (Convert.ToString(e.Row.Cells[9].Value) == "No Show")
                     {
                         toolEdit.Enabled = false;
                     }
