@@ -48,6 +48,7 @@ namespace ValreNia.Tests
                 try { new TcpClient("127.0.0.1", port).Close(); return p; }
                 catch (SocketException) { System.Threading.Thread.Sleep(100); }
             }
+            p.Kill();
             throw new Exception("python3 " + args + " did not start");
         }
 
@@ -105,13 +106,14 @@ namespace ValreNia.Tests
             string tmp = Environment.GetEnvironmentVariable("VALRENIA_TEST_TMP") ?? Path.GetTempPath();
             string smsLog = Path.Combine(tmp, "sms.log");
             int smtpPort = FreePort(), gatewayPort = FreePort();
-            Process smtp = Start("-u -W ignore -m smtpd -n -c DebuggingServer 127.0.0.1:" + smtpPort, smtpPort);
-            Process gateway = Start(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/sms_gateway.py")) + " " + gatewayPort + " " + smsLog, gatewayPort);
+            Process smtp = null, gateway = null;
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + gatewayPort);
             System.Net.WebRequest.DefaultWebProxy = System.Net.WebRequest.GetSystemWebProxy();
             string mail;
             try
             {
+                smtp = Start("-u -W ignore -m smtpd -n -c DebuggingServer 127.0.0.1:" + smtpPort, smtpPort);
+                gateway = Start(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/sms_gateway.py")) + " " + gatewayPort + " " + smsLog, gatewayPort);
                 SaveSmtp("127.0.0.1", smtpPort.ToString());
                 var f = Book(null, "PAT001", null, null, null, "10 AM", true, true, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
                 Assert.Equal("Do you want to fix another appointment?", UI.Messages[2]);
@@ -120,10 +122,10 @@ namespace ValreNia.Tests
             }
             finally
             {
-                smtp.Kill(); gateway.Kill();
+                foreach (Process p in new[] { smtp, gateway }) if (p != null && !p.HasExited) p.Kill();
                 Environment.SetEnvironmentVariable("http_proxy", null);
                 System.Net.WebRequest.DefaultWebProxy = System.Net.WebRequest.GetSystemWebProxy();
-                mail = smtp.StandardOutput.ReadToEnd();
+                mail = smtp == null ? "" : smtp.StandardOutput.ReadToEnd();
             }
             Assert.Contains("An appointment has been scheduled successfully.", UI.Messages);
             string day = Tomorrow.ToString("yyyy-MM-dd");
