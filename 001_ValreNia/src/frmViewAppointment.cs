@@ -501,7 +501,7 @@ namespace ValreNia
                      gvs.rbNo.Enabled = false;
                      gvs.txtPatientId.Text = Convert.ToString(objRow["pid"]);
                      gvs.txtPatientId.Enabled = false;
-                     gvs.Validate();
+                     gvs.Validates();
                 }
                 else
                 {
