@@ -22,9 +22,11 @@ xpid=$!
 cleanup() { kill $dbpid $xpid 2>/dev/null; wait $dbpid $xpid 2>/dev/null; rm -rf "$tmp"; }
 trap cleanup EXIT
 for i in $(seq 1 60); do
-  mariadb-admin --no-defaults -uroot --socket="$tmp/db.sock" ping >/dev/null 2>&1 && [ -s "$tmp/display" ] && break
+  mariadb-admin --no-defaults -uroot -h127.0.0.1 -P"$port" ping >/dev/null 2>&1 && [ -s "$tmp/display" ] && break
   sleep 0.5
 done
+mariadb-admin --no-defaults -uroot -h127.0.0.1 -P"$port" ping >/dev/null 2>&1 && [ -s "$tmp/display" ] \
+  || { tail -5 "$tmp/db.log"; echo "MariaDB or Xvfb did not start"; echo "0 passed, 1 failed"; exit 1; }
 
 export DISPLAY=":$(cat "$tmp/display")" MONO_IOMAP=all MONO_REGISTRY_PATH="$tmp/registry"
 export VALRENIA_TEST_DS="127.0.0.1;port=$port" VALRENIA_TEST_TMP="$tmp"
