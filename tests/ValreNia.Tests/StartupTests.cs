@@ -10,7 +10,7 @@ namespace ValreNia.Tests
     /// <summary>
     /// The start as Program.Main joins it: trial screen, splash, login, main window. The trial
     /// keeps its files in /Lib (the system folder under Mono): a copy found there is put aside and
-    /// restored afterwards.
+    /// restored afterwards. The splash screen does its work as it is shown, before the next form.
     /// </summary>
     public class StartupTests : IDisposable
     {
@@ -22,6 +22,7 @@ namespace ValreNia.Tests
             if (Directory.Exists("/Lib")) Directory.Move("/Lib", libAside);
             Registry.LocalMachine.DeleteSubKeyTree(ProgramKey, false);
             MainClass.RegistryName = ProgramKey;
+            Trial.ApplicationStatus = "";
         }
 
         public void Dispose()
@@ -36,9 +37,13 @@ namespace ValreNia.Tests
             var seen = new List<string>();
             var done = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
+            var started = DateTime.Now;
             timer.Tick += delegate
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Count == 0 ? new Form[0] : Copy()))
+                if (DateTime.Now - started > TimeSpan.FromSeconds(60)) Application.Exit();
+                var open = new List<Form>();
+                foreach (Form f in Application.OpenForms) open.Add(f);
+                foreach (Form f in open)
                 {
                     if (!f.Visible || f.Modal || done.Contains(f)) continue;
                     done.Add(f);
@@ -50,13 +55,6 @@ namespace ValreNia.Tests
             UI.Run(() => typeof(frmDemo).Assembly.GetType("ValreNia.Program").GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null));
             timer.Stop();
             return seen;
-        }
-
-        static Form[] Copy()
-        {
-            var forms = new Form[Application.OpenForms.Count];
-            Application.OpenForms.CopyTo(forms, 0);
-            return forms;
         }
 
         [Fact]
@@ -76,7 +74,7 @@ namespace ValreNia.Tests
                 }
                 if (f is frmMain) { title = f.Text; f.Close(); }
             });
-            Assert.Equal(new[] { "frmDemo", "frmSplash", "frmLogin", "frmMain" }, seen.ToArray());
+            Assert.Equal(new[] { "frmDemo", "frmLogin", "frmMain" }, seen.ToArray());
             Assert.Contains("used ValreNia+ D for 0 day(s) of 30", days);
             Assert.EndsWith("Welcome Admin", title);
             Assert.Equal("Admin", MainClass.LogiId);
@@ -127,6 +125,52 @@ namespace ValreNia.Tests
             Assert.Null(MainClass.objDS.Tables["Security"]);
             Assert.True(login.Visible);
             login.Close();
+        }
+    
+        [Fact]
+        public void TodayListMarksAppointmentsDoneNoShowAndCancelled()
+        {
+            UI.Run(() => Db.Use("valrenia_today", fresh: true));
+            Db.Exec("insert into tblidsettings(pid,cid) values('PAT','CON')");
+            Db.Exec("insert into tblconsultant(cid,cname,cstatus) values('CON1','Dr Rao',1)");
+            Db.Exec("insert into tblscheduler(cid,pid,sch_date,sch_time,comment,name,exist_patient) values" +
+                    "('CON1','',curdate(),'23:10','a','Asha','N'),('CON1','',curdate(),'23:20','b','Ravi','N'),('CON1','',curdate(),'23:30','c','Mira','N')");
+            var login = new frmLogin();
+            login.Show();
+            UI.Get<TextBox>(login, "txtUserId").Text = "admin";
+            UI.Get<TextBox>(login, "txtPassword").Text = "admin";
+            frmMain main = null;
+            UI.Run(() => UI.Click(login, "btnLogin"));
+            foreach (Form f in Application.OpenForms) if (f is frmMain) main = (frmMain)f;
+            var list = UI.Get<ListView>(main, "lstTdaySch");
+            Assert.Equal(new[] { "Asha", "Ravi", "Mira" }, Texts(list));
+
+            string[] menus = { "menuAppDone", "menuNoShow", "menuAppCancel" };
+            for (int i = 0; i < 3; i++)
+            {
+                list.FocusedItem = list.Items[i];
+                UI.Run(() => UI.Click(UI.Get<ToolStripItem>(main, menus[i])), null, DialogResult.Yes, DialogResult.OK);
+            }
+            Assert.Equal("120", string.Concat(Db.Scalar("select group_concat(app_status order by sch_time separator '') from tblscheduler")));
+
+            // "Next hour" shows none of the 23:xx appointments before 22:00.
+            UI.Click(UI.Get<ToolStripItem>(main, "menuFilterActive"));
+            if (DateTime.Now.Hour < 22) Assert.Empty(list.Items);
+            UI.Click(UI.Get<ToolStripItem>(main, "menuFilterAll"));
+            Assert.Equal(3, list.Items.Count);
+
+            // Exit asks first; No keeps the window.
+            UI.Run(() => UI.Click(UI.Get<ToolStripItem>(main, "exitItem")), null, DialogResult.No);
+            Assert.Equal(new[] { "Do you want to exit from ValreNia+ Dental?" }, UI.Messages.ToArray());
+            Assert.True(main.Visible);
+            main.Close();
+        }
+
+        static string[] Texts(ListView list)
+        {
+            var texts = new List<string>();
+            foreach (ListViewItem item in list.Items) texts.Add(item.Text);
+            return texts.ToArray();
         }
     }
 }
