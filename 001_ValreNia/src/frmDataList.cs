@@ -21,8 +21,6 @@ namespace ValreNia
         private int editId;
         private bool viewPanel = true;
 
-        public frmDataList() : this("", "", 60) { }
-
         protected frmDataList(string table, string caption, int nameLength)
         {
             InitializeComponent();

@@ -38,6 +38,8 @@ namespace ValreNia
             ClearFields();
             if (!ShowViewPanel)
             {
+                // The picker lists doctors.
+                rbConsultant.Checked = true;
                 grpView.Visible = false;
                 ClientSize = new System.Drawing.Size(ClientSize.Width, grpAdd.Bottom + 8);
             }

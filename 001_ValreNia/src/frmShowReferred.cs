@@ -186,7 +186,7 @@ namespace ValreNia
                             {
                                 gname = gname.TrimEnd();
                                 gname = gname.TrimStart();
-                                if (lstList.Groups[d].Items[gname] != null)
+                                if (lstList.Groups[d] != null && lstList.Groups[d].Items[gname] != null)
                                 {
                                     lstList.Groups[d].Items[gname].Checked = true;
                                 }
@@ -196,7 +196,7 @@ namespace ValreNia
                     }
                     // Runs once after all lines, using the d and gname left over from the last
                     // line.
-                    if (lstList.Groups[d].Items[gname] != null)
+                    if (lstList.Groups[d] != null && lstList.Groups[d].Items[gname] != null)
                     {
                         lstList.Groups[d].Items[gname].Checked = true;
                     }
