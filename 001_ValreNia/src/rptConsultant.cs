@@ -1,0 +1,77 @@
+namespace ValreNia
+{
+    
+    
+    /// <summary>
+    /// Report class bound to the embedded "rptConsultant.rpt" layout.
+    /// </summary>
+    public class rptConsultant : global::CrystalDecisions.CrystalReports.Engine.ReportClass
+    {
+        
+        public rptConsultant()
+        {
+        }
+        
+        public override string ResourceName
+        {
+            get
+            {
+                return "rptConsultant.rpt";
+            }
+            set
+            {
+                //Do nothing
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public global::CrystalDecisions.CrystalReports.Engine.Section Section1
+        {
+            get
+            {
+                return this.ReportDefinition.Sections[0];
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public global::CrystalDecisions.CrystalReports.Engine.Section Section2
+        {
+            get
+            {
+                return this.ReportDefinition.Sections[1];
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public global::CrystalDecisions.CrystalReports.Engine.Section Section3
+        {
+            get
+            {
+                return this.ReportDefinition.Sections[2];
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public global::CrystalDecisions.CrystalReports.Engine.Section Section4
+        {
+            get
+            {
+                return this.ReportDefinition.Sections[3];
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public global::CrystalDecisions.CrystalReports.Engine.Section Section5
+        {
+            get
+            {
+                return this.ReportDefinition.Sections[4];
+            }
+        }
+    }
+}
