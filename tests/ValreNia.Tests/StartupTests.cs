@@ -36,6 +36,7 @@ namespace ValreNia.Tests
         {
             var seen = new List<string>();
             var done = new HashSet<Form>();
+            foreach (Form f in Application.OpenForms) done.Add(f);
             var timer = new Timer { Interval = 100 };
             var started = DateTime.Now;
             timer.Tick += delegate

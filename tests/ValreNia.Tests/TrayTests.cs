@@ -16,9 +16,9 @@ namespace ValreNia.Tests
             Db.Exec("insert into tblsecurity(userid,password,user_name,admin) values('rao','pw','Dr Rao',0)");
         }
 
-        private static frmLogin Login(string user, string pass)
+        private static TrayTimerPopup.frmLogin Login(string user, string pass)
         {
-            var f = new frmLogin();
+            var f = new TrayTimerPopup.frmLogin();
             f.Show();
             UI.Get<TextBox>(f, "txtUserId").Text = user;
             UI.Get<TextBox>(f, "txtPassword").Text = pass;
