@@ -24,6 +24,12 @@ namespace ValreNia
 
         private void frmClinicRevenue_Load(object sender, EventArgs e)
         {
+            FillConsultants(ctrlAnalysis1);
+        }
+
+        // FillConsultants and Period serve frmTreatmentsRpt too.
+        internal static void FillConsultants(ctrlAnalysis ctrlAnalysis1)
+        {
             DataTable dt = new DataTable();
             MySqlDataAdapter dap = new MySqlDataAdapter("select cname,cid from tblconsultant where @access <> 0 or cname = @logid order by cname", MainClass.ConStr);
             dap.SelectCommand.Parameters.AddWithValue("@access", MainClass.Access);
@@ -42,12 +48,13 @@ namespace ValreNia
             ctrlAnalysis1.ButtonCaption.Text = "Show Report";
         }
 
-        private void ShowReport()
+        /// <summary>
+        /// First and last date of the chosen day, week, month or year; returns its caption.
+        /// </summary>
+        internal static string Period(ctrlAnalysis ctrlAnalysis1, out DateTime st, out DateTime en)
         {
-            fmLoad.Owner = this;
-            fmLoad.Show();
-            this.Cursor = Cursors.AppStarting;
-            DateTime st = ctrlAnalysis1.StartDate.Value.Date, en = st;
+            st = ctrlAnalysis1.StartDate.Value.Date;
+            en = st;
             string caption = "Day [" + st.ToString("dd-MMM-yyyy") + "]";
             if (ctrlAnalysis1.ReportType == "Weekly")
             {
@@ -66,6 +73,16 @@ namespace ValreNia
                 en = st.AddYears(1).AddDays(-1);
                 caption = "Yearly [" + st.ToString("yyyy") + "]";
             }
+            return caption;
+        }
+
+        private void ShowReport()
+        {
+            fmLoad.Owner = this;
+            fmLoad.Show();
+            this.Cursor = Cursors.AppStarting;
+            DateTime st, en;
+            string caption = Period(ctrlAnalysis1, out st, out en);
             if (ctrlAnalysis1.ComboType.Text != "Show All")
             {
                 caption = caption + " Report- Dr. " + ctrlAnalysis1.ComboType.Text;

@@ -45,6 +45,23 @@ namespace ValreNia
 
         private void rbWeekwise_CheckedChanged(object sender, EventArgs e)
         {
+            Weekwise(rbWeekwise, dtpStart, label1);
+        }
+
+        private void rbMonthwise_CheckedChanged(object sender, EventArgs e)
+        {
+            Monthwise(rbMonthwise, dtpStart, label1);
+        }
+
+        private void rbYearwise_CheckedChanged(object sender, EventArgs e)
+        {
+            Yearwise(rbYearwise, dtpStart, label1);
+        }
+
+        // Weekwise, Monthwise, Yearwise and Period serve frmTreatmentDone too, whose controls
+        // have the same names.
+        internal static void Weekwise(RadioButton rbWeekwise, DateTimePicker dtpStart, Label label1)
+        {
             if (rbWeekwise.Checked)
             {
                 // The latest week start is six days ago, so the week ends by today.
@@ -57,7 +74,7 @@ namespace ValreNia
             }
         }
 
-        private void rbMonthwise_CheckedChanged(object sender, EventArgs e)
+        internal static void Monthwise(RadioButton rbMonthwise, DateTimePicker dtpStart, Label label1)
         {
             if (rbMonthwise.Checked)
             {
@@ -71,7 +88,7 @@ namespace ValreNia
             }
         }
 
-        private void rbYearwise_CheckedChanged(object sender, EventArgs e)
+        internal static void Yearwise(RadioButton rbYearwise, DateTimePicker dtpStart, Label label1)
         {
             if (rbYearwise.Checked)
             {
@@ -82,14 +99,14 @@ namespace ValreNia
             }
         }
 
-        private void btnShowReport_Click(object sender, EventArgs e)
+        /// <summary>
+        /// First and last date of the chosen week, month or year, its caption, and the SQL
+        /// expression that names each day, seven-day block or month of it (returned).
+        /// </summary>
+        internal static string Period(RadioButton rbWeekwise, RadioButton rbMonthwise, DateTimePicker dtpStart, out DateTime st, out DateTime en, out string caption)
         {
-            dsReceipt.Clear();
-            frmLoading Lod = new frmLoading();
-            Lod.Owner = this;
-            Lod.Show();
-            DateTime st = dtpStart.Value.Date, en;
-            string period, caption;
+            string period;
+            st = dtpStart.Value.Date;
             if (rbWeekwise.Checked)
             {
                 en = st.AddDays(6);
@@ -112,6 +129,18 @@ namespace ValreNia
                 period = "date_format(visit_date,'%b-%Y')";
                 caption = "Yearly [" + st.Year + "]";
             }
+            return period;
+        }
+
+        private void btnShowReport_Click(object sender, EventArgs e)
+        {
+            dsReceipt.Clear();
+            frmLoading Lod = new frmLoading();
+            Lod.Owner = this;
+            Lod.Show();
+            DateTime st, en;
+            string caption;
+            string period = Period(rbWeekwise, rbMonthwise, dtpStart, out st, out en, out caption);
             bool all = cmbDrName.SelectedIndex == 0;
             MySqlDataAdapter dap = new MySqlDataAdapter("select " + period + " Date,@dr Cid,count(distinct pid) NOC from tblconsultationinfo " +
                 "where visit_date >= @st and visit_date <= @en and (@cid = 'Show All' or cid = @cid) group by Date order by min(visit_date)", MainClass.ConStr);

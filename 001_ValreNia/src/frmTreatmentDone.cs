@@ -35,41 +35,17 @@ namespace ValreNia
 
         private void rbWeekwise_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbWeekwise.Checked)
-            {
-                // The latest week start is six days ago, so the week ends by today.
-                dtpStart.MaxDate = DateTime.Today.AddDays(-6);
-                dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "dd MMM yyyy";
-                dtpStart.ShowUpDown = false;
-                label1.Text = "Start date of\r\nweek:";
-                dtpStart.Value = DateTime.Today.AddDays(-6);
-            }
+            frmNoOfPatients.Weekwise(rbWeekwise, dtpStart, label1);
         }
 
         private void rbMonthwise_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbMonthwise.Checked)
-            {
-                label1.Text = "Select Month:";
-                dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
-                dtpStart.ShowUpDown = true;
-                DateTime dt = DateTime.Today.AddDays(1 - DateTime.Today.Day);
-                dtpStart.MaxDate = dt;
-                dtpStart.Value = dt;
-            }
+            frmNoOfPatients.Monthwise(rbMonthwise, dtpStart, label1);
         }
 
         private void rbYearwise_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbYearwise.Checked)
-            {
-                dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "yyyy";
-                dtpStart.ShowUpDown = true;
-                label1.Text = "Select Year:";
-            }
+            frmNoOfPatients.Yearwise(rbYearwise, dtpStart, label1);
         }
 
         private void btnShowReport_Click(object sender, EventArgs e)
@@ -78,30 +54,9 @@ namespace ValreNia
             frmLoading Lod = new frmLoading();
             Lod.Owner = this;
             Lod.Show();
-            DateTime st = dtpStart.Value.Date, en;
-            string period, caption;
-            if (rbWeekwise.Checked)
-            {
-                en = st.AddDays(6);
-                period = "date_format(visit_date,'%e-%b-%y')";
-                caption = "Weekly [" + st.ToString("dd-MMM-yyyy") + " to " + en.ToString("dd-MMM-yyyy") + "]";
-            }
-            else if (rbMonthwise.Checked)
-            {
-                st = st.AddDays(1 - st.Day);
-                en = st.AddMonths(1).AddDays(-1);
-                // Seven-day blocks from the 1st, the last running on to the month's end:
-                // "till 7-Mar-2024", ..., "till 28-Mar-2024", "till 31-Mar-2024".
-                period = "concat('till ',least(7*ceil(day(visit_date)/7),day(last_day(visit_date))),date_format(visit_date,'-%b-%Y'))";
-                caption = "Monthly [" + st.ToString("MMM-yyyy") + "]";
-            }
-            else
-            {
-                st = new DateTime(st.Year, 1, 1);
-                en = st.AddYears(1).AddDays(-1);
-                period = "date_format(visit_date,'%b-%Y')";
-                caption = "Yearly [" + st.Year + "]";
-            }
+            DateTime st, en;
+            string caption;
+            string period = frmNoOfPatients.Period(rbWeekwise, rbMonthwise, dtpStart, out st, out en, out caption);
             // treatment_done holds one treatment name a line.
             MySqlDataAdapter dap = new MySqlDataAdapter("select " + period + " Date,@treatment treatment_advice,count(*) NOC from tblconsultationinfo CI,tblconsultant C " +
                 "where CI.cid = C.cid and (@access <> 0 or C.cname = @logid) and visit_date >= @st and visit_date <= @en " +

@@ -31,22 +31,7 @@ namespace ValreNia
 
         private void frmTreatmentsRpt_Load(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
-            MySqlDataAdapter dap = new MySqlDataAdapter("select cname,cid from tblconsultant where @access <> 0 or cname = @logid order by cname", MainClass.ConStr);
-            dap.SelectCommand.Parameters.AddWithValue("@access", MainClass.Access);
-            dap.SelectCommand.Parameters.AddWithValue("@logid", MainClass.LogiId);
-            dap.Fill(dt);
-            if (MainClass.Access != 0)
-            {
-                DataRow all = dt.NewRow();
-                all[0] = all[1] = "Show All";
-                dt.Rows.InsertAt(all, 0);
-            }
-            ctrlAnalysis1.ComboType.DataSource = dt;
-            ctrlAnalysis1.ComboType.DisplayMember = "cname";
-            ctrlAnalysis1.ComboType.ValueMember = "cid";
-            ctrlAnalysis1.ComboType.SelectedIndex = 0;
-            ctrlAnalysis1.ButtonCaption.Text = "Show Report";
+            frmClinicRevenue.FillConsultants(ctrlAnalysis1);
         }
 
         private void lnkClose_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -69,25 +54,8 @@ namespace ValreNia
             fmLoad.Owner = this;
             fmLoad.Show();
             this.Cursor = Cursors.AppStarting;
-            DateTime st = ctrlAnalysis1.StartDate.Value.Date, en = st;
-            string caption = "Day [" + st.ToString("dd-MMM-yyyy") + "] Report";
-            if (ctrlAnalysis1.ReportType == "Weekly")
-            {
-                en = st.AddDays(6);
-                caption = "Weekly [" + st.ToString("dd-MMM-yyyy") + " to " + en.ToString("dd-MMM-yyyy") + "] Report";
-            }
-            if (ctrlAnalysis1.ReportType == "Monthly")
-            {
-                st = st.AddDays(1 - st.Day);
-                en = st.AddMonths(1).AddDays(-1);
-                caption = "Monthly [" + st.ToString("MMM-yyyy") + "] Report";
-            }
-            if (ctrlAnalysis1.ReportType == "Yearly")
-            {
-                st = new DateTime(st.Year, 1, 1);
-                en = st.AddYears(1).AddDays(-1);
-                caption = "Yearly [" + st.ToString("yyyy") + "] Report";
-            }
+            DateTime st, en;
+            string caption = frmClinicRevenue.Period(ctrlAnalysis1, out st, out en) + " Report";
             dsPatientReceipt dsPatientReceipt = new dsPatientReceipt();
             RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
             if (Convert.ToString(rk.GetValue("Header")) == "1")
