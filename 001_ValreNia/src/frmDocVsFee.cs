@@ -185,10 +185,10 @@ namespace ValreNia
                         et1 = st1.AddDays(6);
                         ts = dt1 - et1;
 
-                        // The loop runs while a full block still ends on or before the last day;
+                        // The loop runs while a full block still ends before the last day;
                         // for a 31-day month it covers 1–7, 8–14, 15–21 and 22–28, and the query
-                        // after it covers 29–31.
-                        while (ts.Days >= 0)
+                        // after it covers 29–31 (22–28 in a 28-day month).
+                        while (ts.Days > 0)
                         {
                             strQry = "select C.Cname cid, P.Pname pid,sum(fee) Fee,sum(paid_fee) Paid,sum(bal_fee) Balance from tblconsultationinfo CI,tblPatientInfo P,tblConsultant C where C.Cid=CI.Cid and P.Pid = CI.pid and " +
                                      " visit_date >= '" + st1.Year + "-" + st1.Month + "-" + st1.Day + "'" + " and visit_date <= '" + et1.Year + "-" + et1.Month + "-" + et1.Day + "' group by cid ,pid";
@@ -220,7 +220,7 @@ namespace ValreNia
 
                         // Same seven-day split as the "Select All" branch, but grouped by
                         // consultant only and limited to the checked consultants.
-                        while (tempTS.Days >= 0)
+                        while (tempTS.Days > 0)
                         {
                             strQry = "select C.Cname cid, sum(fee) Fee,sum(paid_fee) Paid,sum(bal_fee) Balance from tblconsultationinfo CI,tblPatientInfo P,tblConsultant C where C.Cid=CI.Cid and P.Pid = CI.pid and " +
                                      " visit_date >= '" + st2.Year + "-" + st2.Month + "-" + st2.Day + "'" + " and visit_date <= '" + et2.Year + "-" + et2.Month + "-" + et2.Day + "' and CI.Cid in (";

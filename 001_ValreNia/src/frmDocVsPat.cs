@@ -195,14 +195,13 @@ namespace ValreNia
                         DateTime startdate = new DateTime(Convert.ToInt16(dtpStart.Value.Year), Convert.ToInt16(dtpStart.Value.Month), Convert.ToInt16(1));
 
                         // The month is split into seven-day slices starting on the 1st. A slice is
-                        // queried by the loop only while it ends on or before the month's last
-                        // day.
+                        // queried by the loop only while it ends before the month's last day.
                         DateTime enddate2 = startdate.AddDays(6);
                         TimeSpan ts  =    Convert.ToDateTime(toDate) - enddate2;
 
                         // For a 30-day month, the loop covers the 1st–7th, 8th–14th, 15th–21st and
                         // 22nd–28th. The query after the loop then covers the 29th–30th.
-                        while (ts.Days >= 0)
+                        while (ts.Days > 0)
                         {
                             qry = "select C.Cname cid, P.Pname pid,count(CI.pid) NOV from tblconsultationinfo CI,tblPatientInfo P,tblConsultant C where C.Cid=CI.Cid and P.Pid = CI.pid and visit_date >= '" + startdate.Year + "-" + startdate.Month + "-" + startdate.Day + "' and visit_date <= '" + enddate2.Year + "-" + enddate2.Month + "-" + enddate2.Day + "' group by cid,pid";
 
@@ -238,7 +237,7 @@ namespace ValreNia
                         DateTime enddate2 = enddate1.AddDays(6);
                         TimeSpan ts = Convert.ToDateTime(toDate) - enddate2;
 
-                        while (ts.Days >= 0)
+                        while (ts.Days > 0)
                         {
                             qry = "select C.Cname cid, count(CI.pid) NOV from tblconsultationinfo CI,tblPatientInfo P,tblConsultant C where C.Cid=CI.Cid and P.Pid = CI.pid and visit_date >= '" + enddate1.Year + "-" + enddate1.Month + "-" + enddate1.Day + "' and visit_date <= '" + enddate2.Year + "-" + enddate2.Month + "-" + enddate2.Day + "' and CI.Cid in(";
 

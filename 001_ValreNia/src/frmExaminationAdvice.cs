@@ -159,10 +159,10 @@ namespace ValreNia
                     DateTime strt1 = new DateTime(System.Convert.ToInt16(dtpStart.Value.Year), System.Convert.ToInt16(dtpStart.Value.Month), System.Convert.ToInt16(1));
                     DateTime showend1 = strt1.AddDays(6);
                     TimeSpan tskip1 = showto1 - showend1;
-                    // Emits full seven-day slices while the slice end falls on or before the month
+                    // Emits full seven-day slices while the slice end falls before the month
                     // end; a 31-day month gives slices ending on the 7th, 14th, 21st and 28th, and
                     // the 29th to 31st are left to the query after the loop.
-                    while (tskip1.Days >= 0)
+                    while (tskip1.Days > 0)
                     {
                         // Every slice is filled into the same "Timely3" table, so rows accumulate
                         // across iterations; the 'till ...' literal labels each slice in the
@@ -180,16 +180,13 @@ namespace ValreNia
                     }
 
                     // Runs once more after the loop for the remainder up to the month end; in a
-                    // 28-day February, strt1 is already past the month end, so this range is
-                    // empty.
+                    // 28-day February that is the 22nd to the 28th.
                     qry = "select 'till " + showto1.Day + "-" + tonysound.Sound.GetMonthName(showto1.Month) + "-" + showto1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showto1.Year + "-" + showto1.Month + "-" + showto1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
                     MySqlDap = new MySqlDataAdapter(qry, MySqlCon);
                     AddQueryParameters();
                     MySqlDap.Fill(dsReceipt, "Timely3");
                     MySqlCon.Close();
-                    // strt1 has moved past the first of the month by now, but stays within the
-                    // selected month or one day past its end, so the caption month comes out right
-                    // for the months with at least one day left over.
+                    // strt1 is the start of the remainder, always within the selected month.
                     rptCapation = "<center>Monthly [" + strt1.ToString("MMM-yyyy") + "] Analysis</center>";
                 }
                 else
@@ -198,7 +195,7 @@ namespace ValreNia
                     DateTime strt1 = new DateTime(System.Convert.ToInt16(dtpStart.Value.Year), System.Convert.ToInt16(dtpStart.Value.Month), System.Convert.ToInt16(1));
                     DateTime showend1 = strt1.AddDays(6);
                     TimeSpan tskip1 = showto1 - showend1;
-                    while (tskip1.Days >= 0)
+                    while (tskip1.Days > 0)
                     {
                         qry = "select 'till " + showend1.Day + "-" + tonysound.Sound.GetMonthName(showend1.Month) + "-" + showend1.Year + "' Date,Investigation_Details,count(*) NOC from tblconsultationinfo where visit_date >= '" + strt1.Year + "-" + strt1.Month + "-" + strt1.Day + "' and visit_date <= '" + showend1.Year + "-" + showend1.Month + "-" + showend1.Day + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m'),Investigation_Details";
                         MySqlDap = new MySqlDataAdapter(qry, MySqlCon);

@@ -182,10 +182,10 @@ namespace ValreNia
                     d = dc.AddDays(6);
 
                     TimeSpan t2 = del - d;
-                    // The loop runs while the slice end is on or before the month end. For a
+                    // The loop runs while the slice end is before the month end. For a
                     // 31-day month it makes 1-7, 8-14, 15-21 and 22-28, then stops once the end
                     // reaches the 35th day.
-                    while (t2.Days >= 0)
+                    while (t2.Days > 0)
                     {
                         strsql = "select 'till " + d.Day + "-" + tonysound.Sound.GetMonthName(d.Month) + "-" + d.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '" 
                             + dc.Year + "-" + dc.Month + "-" + dc.Day + "' and regdate <= '" + d.Year + "-" + d.Month + "-" + d.Day + "' and past_history like @history"
@@ -203,8 +203,7 @@ namespace ValreNia
                     }
 
                     // This query covers what is left after the loop, from dc to the month end. For
-                    // a 31-day month that is 29-31. For a 28-day February the loop already ended
-                    // on the 28th, so here dc is 1 Mar and the range is empty and adds no row.
+                    // a 31-day month that is 29-31, for a 28-day February 22-28.
                     strsql = "select 'till " + del.Day + "-" + tonysound.Sound.GetMonthName(del.Month) + "-" + del.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
                             + dc.Year + "-" + dc.Month + "-" + dc.Day + "' and regdate <= '" + del.Year + "-" + del.Month + "-" + del.Day + "' and past_history like @history"
                             + " group by date_format(regdate,'%Y-%m'),past_history";
@@ -214,8 +213,7 @@ namespace ValreNia
                     MySqlDap.Fill(dsReceipt, "Timely5");
                     MySqlCon.Close();
 
-                    // dc has moved past the slices by now; in a 28-day month it sits in the next
-                    // month, which is then the month shown in this caption.
+                    // dc is the start of the last range, always in the chosen month.
                     rptCapation = "<center>Monthly [" + dc.ToString("MMM-yyyy") + "] Analysis</center>";
                 }
                 else
@@ -229,7 +227,7 @@ namespace ValreNia
                     dc = ds.AddDays(6);
 
                     TimeSpan t2 = del - dc;
-                    while (t2.Days >= 0)
+                    while (t2.Days > 0)
                     {
                         strsql = "select 'till " + dc.Day + "-" + tonysound.Sound.GetMonthName(dc.Month) + "-" + dc.Year + "' Date,past_history,count(*) NOC from tblpatientinfo where regdate >= '"
                             + ds.Year + "-" + ds.Month + "-" + ds.Day + "' and regdate <= '" + dc.Year + "-" + dc.Month + "-" + dc.Day + "' and past_history like @history"
@@ -253,8 +251,7 @@ namespace ValreNia
                     MySqlDap.Fill(dsReceipt, "Timely5");
                     MySqlCon.Close();
 
-                    // ds is the start of the last range here; in a 28-day month it has already
-                    // moved into the next month, which then shows in the caption.
+                    // ds is the start of the last range here, always in the chosen month.
                     rptCapation = "<center>Monthly [" + ds.ToString("MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]</center>";
                 }
             }

@@ -194,10 +194,10 @@ namespace ValreNia
                     DateTime dt = st.AddDays(6);
                     TimeSpan c = Convert.ToDateTime(LastDate) - dt;// Convert string to DateTime.
                     // Splits the month into seven-day blocks from the 1st (1–7, 8–14, 15–21,
-                    // 22–28). The loop continues while a block ends on or before the last day. The
+                    // 22–28). The loop continues while a block ends before the last day. The
                     // days left over are queried after the loop. In a 30-day month, the loop
                     // covers up to the 28th and the final query covers the 29th to the 30th.
-                    while (c.Days >= 0)
+                    while (c.Days > 0)
                     {
                         // count(*) with no group by always returns one row, so every block shows
                         // in the report, even with a count of zero. The label text is built in C#
@@ -227,7 +227,7 @@ namespace ValreNia
                     TimeSpan c = Convert.ToDateTime(LastDate) - dt;// Convert string to DateTime.
                     // Same seven-day split as the all-consultants branch. This query groups by
                     // consultant, so a block with no visits gives no row.
-                    while (c.Days >= 0)
+                    while (c.Days > 0)
                     {
                         Query = "select 'till " + dt.Day + "-" + tonysound.Sound.GetMonthName(dt.Month) + "-" + dt.Year + "' Date,cname cid,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + st.Year + "-" + st.Month + "-" + st.Day + "' and visit_date <= '" + dt.Year + "-" + dt.Month + "-" + dt.Day + "' and CI.Cid = @Cid group by date_format(visit_date,'%Y-%m'),cid";
                         MySqlDap = new MySqlDataAdapter(Query, MySqlCon);

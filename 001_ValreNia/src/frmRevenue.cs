@@ -222,13 +222,13 @@ namespace ValreNia
                     DateTime vDate = Convert.ToDateTime(MainClass.GetNextId("select last_day('" + strDt.ToString() + "-01')").ToString());
 
                     // The month is split into chunks of seven days starting on the 1st. The loop
-                    // adds one row per full chunk that ends on or before the last day. For a
+                    // adds one row per full chunk that ends before the last day. For a
                     // 31-day month it adds chunks ending on the 7th, 14th, 21st and 28th.
                     DateTime d1 = new DateTime(System.Convert.ToInt16(dtpStart.Value.Year), System.Convert.ToInt16(dtpStart.Value.Month), System.Convert.ToInt16(1));
                     DateTime d2 = d1.AddDays(6);
                     TimeSpan t1 = vDate - d2;
 
-                    while (t1.Days >= 0)
+                    while (t1.Days > 0)
                     {
                         strSql = "select 'till " + d2.Day + "-" + tonysound.Sound.GetMonthName(d2.Month) + "-" + d2.Year + "' Date,sum(fee) Fee from tblconsultationinfo where visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + d2.Year + "-" + d2.Month + "-" + d2.Day + "'";
 
@@ -243,16 +243,14 @@ namespace ValreNia
 
                     // The final chunk runs from the day after the last full chunk to the month
                     // end. For a 31-day month that is the 29th to the 31st, labelled "till
-                    // 31-...". When d1 has already passed vDate, this query still returns one row,
-                    // with the range empty and sum(fee) NULL.
+                    // 31-...", for a 28-day month the 22nd to the 28th.
                     strSql = "select 'till " + vDate.Day + "-" + tonysound.Sound.GetMonthName(vDate.Month) + "-" + vDate.Year + "' Date,sum(fee) Fee from tblconsultationinfo where visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + vDate.Year + "-" + vDate.Month + "-" + vDate.Day + "'";
                     MySqlDap = new MySqlDataAdapter(strSql, MySqlCon);
                     MySqlDap.Fill(dsReceipt, "Timely2");
 
                     MySqlCon.Close();
 
-                    // d1 is now inside the picked month or the day just after its end. For
-                    // example, the 1st of the next month in February of a non-leap year.
+                    // d1 is now the start of the final chunk, inside the picked month.
                     rptCapation = "<center>Monthly [" + d1.ToString("MMM-yyyy") + "] Analysis<BR>[All Consultant]</center>";
                 }
                 else
@@ -266,7 +264,7 @@ namespace ValreNia
                     DateTime d2 = d1.AddDays(6);
                     TimeSpan t1 = vDate - d2;
   
-                    while (t1.Days >= 0)
+                    while (t1.Days > 0)
                     {
                         strSql = "select 'till " + d2.Day + "-" + tonysound.Sound.GetMonthName(d2.Month) + "-" + d2.Year + "' Date,cname cid,sum(fee) Fee from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and visit_date >= '" + d1.Year + "-" + d1.Month + "-" + d1.Day + "' and visit_date <= '" + d2.Year + "-" + d2.Month + "-" + d2.Day + "' and CI.Cid = @cid group by date_format(visit_date,'%Y-%m'),cid";
                         

@@ -338,7 +338,6 @@ namespace ValreNia
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             // btnSetting
-            this.btnSetting.DialogResult = DialogResult.Cancel;
             this.btnSetting.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btnSetting.Image = Properties.Resources.greenshd;
             this.btnSetting.ImageAlign = ContentAlignment.MiddleLeft;

@@ -808,7 +808,7 @@ namespace ValreNia
                 toolApp.Enabled = false;
                 return;
             }
-            if (Convert.ToString(gvTeeth.SelectedRows.Count) == "1")
+            if (e.Row.Selected)
             {
                 toolApp.Enabled = true;
                 

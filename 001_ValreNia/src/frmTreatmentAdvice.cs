@@ -211,12 +211,11 @@ namespace ValreNia
                     tC = tS.AddDays(6);
 
                     tSpan = tE - tC;
-                    // Each pass covers a seven-day span [tS, tC] and stops once tC would pass the
+                    // Each pass covers a seven-day span [tS, tC] and stops once tC would reach the
                     // month end. Example for a 31-day month: spans end on the 7th, 14th, 21st and
                     // 28th, leaving 29th to 31st for the closing query below. For a 28-day month
-                    // the loop also covers the 22nd to 28th, so the closing query then runs on a
-                    // span starting after tE.
-                    while (tSpan.Days >= 0)
+                    // the loop stops after the 21st and the closing query covers the 22nd to 28th.
+                    while (tSpan.Days > 0)
                     {
                         strManipulation = "select 'till " + tC.Day.ToString() + "-" + tonysound.Sound.GetMonthName(tC.Month) + "-" + tC.Year.ToString() +
                         "' Date,treatment_advice,count(*) NOC " +
@@ -263,7 +262,7 @@ namespace ValreNia
                     tC = tS.AddDays(6);
 
                     tSpan = tE - tC;
-                    while (tSpan.Days >= 0)
+                    while (tSpan.Days > 0)
                     {
                         strManipulation = "select 'till " + tC.Day.ToString() + "-" + tonysound.Sound.GetMonthName(tC.Month) + "-" + tC.Year.ToString() +
                         "' Date,treatment_advice,count(*) NOC " +

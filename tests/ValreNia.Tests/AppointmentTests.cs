@@ -52,20 +52,38 @@ namespace ValreNia.Tests
             throw new Exception("python3 " + args + " did not start");
         }
 
-        /// <summary>Saves SMTP settings through frmSMTP as the administrator would.</summary>
+        /// <summary>
+        /// Opens frmSMTP modally as the Settings menu does and presses Update Settings as the
+        /// administrator would: first without a user name (refused, the form stays open with what
+        /// was typed), then with it.
+        /// </summary>
         static void SaveSmtp(string server, string port)
         {
             var f = new frmSMTP();
-            f.Show();
-            UI.Get<CheckBox>(f, "chbEnableSMTP").Checked = true;
-            UI.Get<TextBox>(f, "txtSMTPServer").Text = server;
-            UI.Get<TextBox>(f, "txtSMTPPort").Text = port;
-            UI.Get<TextBox>(f, "txtSMTPUserName").Text = "mailer";
-            UI.Get<TextBox>(f, "txtSMTPPass").Text = "secret";
-            UI.Get<RadioButton>(f, "rbAuthNo").Checked = true;
-            UI.Get<RadioButton>(f, "rbSSLNo").Checked = true;
-            UI.Run(() => UI.Click(f, "btnSetting"));
-            Assert.Equal(new[] { "SMTP settings modified successfully." }, UI.Messages);
+            bool keptAfterRefusal = false;
+            UI.Run(() => f.ShowDialog(), m =>
+            {
+                if (m != f) return true;
+                if (!UI.Get<CheckBox>(f, "chbEnableSMTP").Checked) UI.Click(f, "chbEnableSMTP");
+                UI.Get<TextBox>(f, "txtSMTPServer").Text = server;
+                UI.Get<TextBox>(f, "txtSMTPPort").Text = port;
+                UI.Get<TextBox>(f, "txtSMTPUserName").Text = "";
+                UI.Get<TextBox>(f, "txtSMTPPass").Text = "secret";
+                UI.Get<RadioButton>(f, "rbAuthNo").Checked = true;
+                UI.Get<RadioButton>(f, "rbSSLNo").Checked = true;
+                var update = UI.Get<Button>(f, "btnSetting");
+                f.BeginInvoke(new MethodInvoker(() =>
+                {
+                    update.PerformClick();
+                    keptAfterRefusal = f.Visible && UI.Get<TextBox>(f, "txtSMTPServer").Text == server;
+                    UI.Get<TextBox>(f, "txtSMTPUserName").Text = "mailer";
+                    update.PerformClick();
+                }));
+                return false;
+            });
+            Assert.True(keptAfterRefusal);
+            Assert.Equal(new[] { "Please correct following errors: \n\nSpecify SMTP User Name.\n", "SMTP settings modified successfully." }, UI.Messages);
+            Assert.False(f.Visible);
         }
 
         /// <summary>Fills frmAppointment (opened as the main menu does) for tomorrow at half past the given hour ("10 AM") and clicks Check/Fix.</summary>
@@ -97,6 +115,11 @@ namespace ValreNia.Tests
             Assert.Equal(1L, Db.Scalar("select count(*) from tblsmtp"));
             Assert.Equal("127.0.0.1|2525|mailer|secret|N|N", Db.Scalar("select concat_ws('|',smtpserver,smtpport,smtpuserid,smtppassword,smtpauth,smtpssl) from tblsmtp"));
             Assert.Equal("1", Convert.ToString(Registry.LocalMachine.OpenSubKey("Software\\ValreNia D").GetValue("SMTP")));
+            var again = new frmSMTP();
+            again.Show();
+            Assert.Equal("127.0.0.1", UI.Get<TextBox>(again, "txtSMTPServer").Text);
+            Assert.True(UI.Get<CheckBox>(again, "chbEnableSMTP").Checked);
+            again.Close();
         }
 
         [Fact]

@@ -65,6 +65,15 @@ namespace ValreNia.Tests
             return false;
         }
 
+        // Presses the left mouse button on a grid row, as a person's click does.
+        private static void ClickRow(DataGridView grid, int row)
+        {
+            Rectangle r = grid.GetCellDisplayRectangle(3, row, false);
+            var down = new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0);
+            UI.Call(grid, "OnMouseDown", down);
+            UI.Call(grid, "OnMouseUp", down);
+        }
+
         private static void SaveConsultation(frmAddDiagnoseInfo f)
         {
             UI.Get<ComboBox>(f, "cmbPatient").SelectedValue = "PAT1";
@@ -92,6 +101,41 @@ namespace ValreNia.Tests
         }
 
         [Fact]
+        public void JawChartToothIsEditedAndDeletedBeforeSave()
+        {
+            var f = Open();
+            UI.Get<ComboBox>(f, "cmbPatient").SelectedValue = "PAT1";
+            UI.Get<ComboBox>(f, "cmbDiagType").SelectedItem = "Final";
+            bool enabled = false;
+            UI.Run(() => UI.Click(f, "btnJaw"), p =>
+            {
+                if (!(p is frmShowDiagnoseResult)) return true;
+                var jaw = UI.Get<AxShockwaveFlashObjects.AxShockwaveFlash>(p, "UpperJaw");
+                var grid = UI.Get<DataGridView>(p, "gvTeeth");
+                var tools = UI.Get<ToolStrip>(p, "toolApp");
+                foreach (string t in new[] { "Central Incisor~11~caries~Add", "Lateral Incisor~12~loose~Add", "First Molar~16~crack~Add" })
+                    jaw.RaiseFSCommand("Add", t);
+                p.BeginInvoke(new MethodInvoker(() =>
+                {
+                    ClickRow(grid, 1);
+                    enabled = tools.Enabled;
+                    UI.Get<ToolStripButton>(p, "toolEdit").PerformClick();
+                    UI.Get<TextBox>(jaw, "txtRemark").Text = "mobile";
+                    UI.Get<Button>(jaw, "btnEdit").PerformClick();
+                    ClickRow(grid, 2);
+                    UI.Get<ToolStripButton>(p, "toolDel").PerformClick();
+                    UI.Click(p, "btnOK");
+                }));
+                return false;
+            }, DialogResult.Yes);
+            Assert.True(enabled);
+            Assert.Equal(new[] { "Do you want to delete selected teeth detail?" }, UI.Messages);
+            UI.Run(() => UI.Click(f, "btnSave"));
+            f.Close();
+            Assert.Equal("T11:caries,T12:mobile", Db.Scalar("select group_concat(tNumber,':',tRemark order by tNumber) from tblteethdetails"));
+        }
+
+        [Fact]
         public void ReopensEarlierConsultationReadOnlyAndEditsIt()
         {
             var f = Open();
@@ -100,8 +144,17 @@ namespace ValreNia.Tests
             Assert.Equal("Painful Tooth\r\nSensitivity to Hot", UI.Get<TextBox>(f, "txtComplaint").Text);
             Assert.Equal("Jaw Chart (2)", UI.Get<Button>(f, "btnJaw").Text);
             int teeth = -1;
-            UI.Run(() => UI.Click(f, "btnJaw"), p => { teeth = UI.Get<DataGridView>(p, "gvTeeth").Rows.Count; return true; });
+            bool editable = true;
+            UI.Run(() => UI.Click(f, "btnJaw"), p =>
+            {
+                var grid = UI.Get<DataGridView>(p, "gvTeeth");
+                teeth = grid.Rows.Count;
+                ClickRow(grid, 0);
+                editable = UI.Get<ToolStrip>(p, "toolApp").Enabled;
+                return true;
+            });
             Assert.Equal(2, teeth);
+            Assert.False(editable);
             UI.Get<TextBox>(f, "txtPaidFee").Text = "500";
             UI.Run(() => UI.Click(f, "btnSave"));
             f.Close();

@@ -330,5 +330,49 @@ namespace ValreNia.Tests
             NoRows(f, "No Details Found.");
             f.Close();
         }
+    
+
+        /// <summary>A Monthwise analysis of a 28-day February ends with the block till the 28th, once, under a February caption.</summary>
+        [Fact]
+        public void MonthlyAnalysesOfFebruaryEndOnItsLastDay()
+        {
+            var feb = new DateTime(2026, 2, 1);
+            Db.Exec("insert into tblpatientinfo(pid,pname,regdate,past_history) values('P04','Gita Hale','2026-02-25','Asthma')");
+            Db.Exec("insert into tblconsultationinfo(cid,pid,visit_date,Investigation_Details,treatment_advice,fee,paid_fee,bal_fee) values('C01','P04','2026-02-25','Bite-wing X-ray','Filling','250','250','0')");
+            try
+            {
+                var counts = Open(new frmNoOfCunsultations());
+                Analyse(counts, "Month", feb, null);
+                Assert.Equal(new[] { "till 14-Feb-2026|0", "till 21-Feb-2026|0", "till 28-Feb-2026|1", "till 7-Feb-2026|0" }, Rows(counts, "Timely", "Date,NOC"));
+                Assert.Contains("[Feb-2026]", Convert.ToString(Report(counts).ParameterValues[0]));
+                Analyse(counts, "Month", new DateTime(2026, 10, 1), null);
+                Assert.Equal(new[] { "till 14-Oct-2026|0", "till 21-Oct-2026|0", "till 28-Oct-2026|0", "till 31-Oct-2026|0", "till 7-Oct-2026|0" }, Rows(counts, "Timely", "Date,NOC"));
+                Assert.Contains("[Oct-2026]", Convert.ToString(Report(counts).ParameterValues[0]));
+                counts.Close();
+
+                var revenue = Open(new frmRevenue());
+                Analyse(revenue, "Month", feb, null);
+                Assert.Equal(new[] { "till 14-Feb-2026|", "till 21-Feb-2026|", "till 28-Feb-2026|250", "till 7-Feb-2026|" }, Rows(revenue, "Timely2", "Date,Fee"));
+                Assert.Contains("[Feb-2026]", Convert.ToString(Report(revenue).ParameterValues[0]));
+                revenue.Close();
+
+                foreach (Form f in new Form[] { new frmExaminationAdvice(), new frmMedicalHist(), new frmTreatmentAdvice(), new frmDocVsPat(), new frmDocVsFee() })
+                {
+                    string item = f is frmExaminationAdvice ? "Bite-wing X-ray" : f is frmMedicalHist ? "Asthma" : f is frmTreatmentAdvice ? "Filling" : null;
+                    Open(f);
+                    if (item == null) UI.Get<CheckBox>(f, "chkAll").Checked = true;
+                    Analyse(f, "Month", feb, item);
+                    Assert.Contains("[Feb-2026]", Convert.ToString(Report(f).ParameterValues[0]));
+                    if (f is frmDocVsPat) Assert.Equal(new[] { "Anita Rao|Gita Hale|1" }, Rows(f, "DocVspat", "Cid,Pid,NOV"));
+                    if (f is frmDocVsFee) Assert.Equal(new[] { "Anita Rao|Gita Hale|250|250|0" }, Rows(f, "DocVsFee", "Cid,Pid,Fee,Paid,Balance"));
+                    f.Close();
+                }
+            }
+            finally
+            {
+                Db.Exec("delete from tblconsultationinfo where pid='P04'");
+                Db.Exec("delete from tblpatientinfo where pid='P04'");
+            }
+        }
     }
 }
