@@ -381,7 +381,7 @@ namespace ValreNia
             if (rbMonthwise.Checked)
             {
                 dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 dtpStart.ShowUpDown = true;
                 label1.Text = "Select Month:";
                 // Parsing the "MMM-yyyy" text gives the first of the current month, so the current

@@ -397,7 +397,7 @@ namespace ValreNia
             if (rbMonthwise.Checked)
             {
                 dtpStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 dtpStart.ShowUpDown = true;
 
                 label1.Text = "Select Month:";

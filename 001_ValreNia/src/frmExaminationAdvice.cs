@@ -59,7 +59,7 @@ namespace ValreNia
             if (rbMonthwise.Checked)
             {
                 dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 dtpStart.ShowUpDown = true;
                 label1.Text = "Select Month:";
                 // Parsing the "MMM-yyyy" text back gives the first of the current month, so the

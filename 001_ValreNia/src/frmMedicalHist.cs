@@ -70,7 +70,7 @@ namespace ValreNia
             if (rbMonthwise.Checked == true)
             {
                 dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 // The up-down control lets the user step by month instead of picking a day.
                 dtpStart.ShowUpDown = true;
                 label1.Text = "Select Month:";

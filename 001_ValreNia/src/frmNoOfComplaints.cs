@@ -380,7 +380,7 @@ namespace ValreNia
             if (rbMonthwise.Checked)
             {
                 dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 dtpStart.ShowUpDown = true;
                 label1.Text = "Select Month:";
                 // Formatting as month-year and parsing back yields the first day of the current

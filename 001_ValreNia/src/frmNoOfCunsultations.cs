@@ -109,7 +109,7 @@ namespace ValreNia
             {
                 label1.Text = "Select Month:";
                 dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 dtpStart.ShowUpDown = true;
                 // Parsing "MMM-yyyy" yields the first day of the current month. This is used as
                 // both the upper limit and the default, so future months cannot be picked.

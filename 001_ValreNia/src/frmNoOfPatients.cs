@@ -80,7 +80,7 @@ namespace ValreNia
             {
                 label1.Text = "Select Month:";
                 dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 dtpStart.ShowUpDown = true;
                 DateTime dt = DateTime.Today.AddDays(1 - DateTime.Today.Day);
                 dtpStart.MaxDate = dt;

@@ -121,7 +121,7 @@ namespace ValreNia
             if (rbMonthwise.Checked == true)
             {
                 dtpStart.Format = DateTimePickerFormat.Custom;
-                dtpStart.CustomFormat = "MMM-yyyy";
+                dtpStart.CustomFormat = "MM-yyyy";
                 dtpStart.ShowUpDown = true;
                 label1.Text = "Select Month:";
                 // Formatting as "MMM-yyyy" and parsing it back gives the first day of the current

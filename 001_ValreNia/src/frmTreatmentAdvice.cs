@@ -87,7 +87,7 @@ namespace ValreNia
         {
             if (rbMonthwise.Checked == true)
             {
-                dtpStart.Format = DateTimePickerFormat.Custom; dtpStart.CustomFormat = "MMM-yyyy"; dtpStart.ShowUpDown = true;
+                dtpStart.Format = DateTimePickerFormat.Custom; dtpStart.CustomFormat = "MM-yyyy"; dtpStart.ShowUpDown = true;
                 this.label1.Text = "Select Month:";
 
                 // Reading the month-year text back as a date gives the first day of the current
