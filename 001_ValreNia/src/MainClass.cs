@@ -568,7 +568,7 @@ namespace ValreNia
                         string[] chk3 = { rstr, Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]), "(", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[3]), ") unsigned" };
                         rstr = string.Concat(chk3);
                     }
-                    else if (Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]) == "varchar")
+                    else if (Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]) == "varchar" || Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]) == "char" || Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]) == "tinyint")
                     {
                         string[] chk4= { rstr, Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[2]), "(", Convert.ToString(objDS.Tables["stru"].Rows[i].ItemArray[3]), ") default NULL" };
                         rstr = string.Concat(chk4);
@@ -616,9 +616,10 @@ namespace ValreNia
                     }
 
                     // The column exists but its type or length differs from the expected list, so
-                    // it is altered in place. Data already in the column is kept or converted by
-                    // MySQL under its own rules.
-                    if (GetNextId(rstr) != "1")
+                    // it is altered in place, except int columns, which are left as they are so
+                    // their unsigned, NOT NULL and auto_increment attributes remain. Data already
+                    // in the column is kept or converted by MySQL under its own rules.
+                    if (objDS.Tables["stru"].Rows[i].ItemArray[2].ToString() != "int" && GetNextId(rstr) != "1")
                     {
                         if (objDS.Tables["stru"].Rows[i].ItemArray[2].ToString() == "date" || objDS.Tables["stru"].Rows[i].ItemArray[2].ToString() == "time" || objDS.Tables["stru"].Rows[i].ItemArray[2].ToString() == "blob" || objDS.Tables["stru"].Rows[i].ItemArray[2].ToString() == "longblob")
                         {
@@ -730,6 +731,10 @@ namespace ValreNia
             // at this point. Exactly one row means the clinic database exists.
             sql = "select schema_name from schemata where schema_name='" + MySqlHelper.EscapeString(Convert.ToString(strReg.GetValue(1))) + "'";
             OpenConnection(sql, "DBchk");
+            if (!objDS.Tables.Contains("DBchk"))
+            {
+                return;
+            }
             if (objDS.Tables["DBchk"].Rows.Count == 1)
             {
                 VerifyTables();
@@ -1330,10 +1335,14 @@ namespace ValreNia
             }
             // Runs even if Open failed above, so a connection error shows two failures: the
             // message box and then an exception from ExecuteScalar.
-            myId = Convert.ToString(objComd.ExecuteScalar());
-
-
-            objConn.Close();
+            try
+            {
+                myId = Convert.ToString(objComd.ExecuteScalar());
+            }
+            finally
+            {
+                objConn.Close();
+            }
             return myId;
 
         }
@@ -1359,6 +1368,7 @@ namespace ValreNia
             }
             catch (Exception ex)
             {
+                objConn.Close();
                 MessageBox.Show(ex.Message.ToString());
             }
         }
@@ -1417,6 +1427,7 @@ namespace ValreNia
                 // The values live under HKEY_LOCAL_MACHINE, so writing needs rights to that hive.
                 // Any failure, including lack of rights, returns false.
                 rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+                if (rk != null) rk.Close();
 
                 //Initialize registry subkey if it doesn't exist with the name of Software\ValreNia D
                 rk = Registry.LocalMachine.CreateSubKey("Software\\ValreNia D");
@@ -1424,6 +1435,7 @@ namespace ValreNia
                 rk.SetValue("dbname", DBName);
                 rk.SetValue("userid", UserId);
                 rk.SetValue("password", Password);
+                rk.Close();
                 return true;
             }
             catch (Exception ex)
@@ -1445,7 +1457,7 @@ namespace ValreNia
             {
                 // The array always has four slots in the order datasource, dbname, userid,
                 // password. Callers read them by index 0 to 3.
-                rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+                rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
                 string[] InitConfg = new string[4];
                 if (rk == null)
                 {
@@ -1546,7 +1558,7 @@ namespace ValreNia
 
                             if ((Convert.ToString(subctrl.Tag) == "XB"))
                             {
-                                ctrl.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.0f, System.Drawing.FontStyle.Bold);
+                                subctrl.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.0f, System.Drawing.FontStyle.Bold);
                             }
 
                             if (subctrl is TextBox)

@@ -18,6 +18,14 @@ namespace ValreNia.Tests
             Assert.Empty(UI.Messages);
             Assert.Equal(0L, Db.Scalar("select count(*) from tblsecurity"));
             Assert.Equal(230L, Db.Scalar("select count(*) from tblcountry"));
+
+            // A char or tinyint column missing from an older table is added with its length.
+            Db.Exec("alter table tblpatientinfo drop column gender");
+            Db.Exec("alter table tblsecurity drop column admin");
+            UI.Run(() => ValreNia.MainClass.VerifyDatabase());
+            Assert.Empty(UI.Messages);
+            Assert.Equal("char(1)", Db.Scalar("select column_type from information_schema.columns where table_schema='valrenia_verify' and table_name='tblpatientinfo' and column_name='gender'"));
+            Assert.Equal("tinyint(1)", Db.Scalar("select column_type from information_schema.columns where table_schema='valrenia_verify' and table_name='tblsecurity' and column_name='admin'"));
         }
     }
 }
