@@ -118,10 +118,10 @@ namespace ValreNia
             Microsoft.Win32.RegistryKey MyReg;
 
             //Load Clinic Header Settings
-            MyReg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            MyReg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D");
             // The clinic header table is filled only when the registry value "Header" is "1". With
             // any other value the report gets no ZClinicInfo rows.
-            if (Convert.ToString(MyReg.GetValue("Header")) == "1")
+            if (MyReg != null && Convert.ToString(MyReg.GetValue("Header")) == "1")
             {
                 MainClass.objComd.CommandText = "select * from tblclinicsettings";
                 MainClass.objConn.Open();
@@ -129,7 +129,8 @@ namespace ValreNia
                 MainClass.objAdap.Fill(objDS, "ZClinicInfo");
                 MainClass.objConn.Close();
             }
-            MyReg.Close();
+            if (MyReg != null)
+                MyReg.Close();
 
             if (ctrlAnalysis1.ReportType == "Daily")
             {
@@ -210,16 +211,29 @@ namespace ValreNia
                 SQLstr = "select A.pid,pname,date_format(visit_date,'%m-%d-%Y') visit_date,cname," +
                             "replace(chief_complaint,'\r\n',', ') chief_complaint, fee,paid_fee,bal_fee " +
                             "from tblconsultant B, tblconsultationinfo A left join tblpatientinfo C on A.Pid=C.Pid " +
-                            " where A.cid = B.cid and visit_date >= '" + from_dt.ToString() + "' and visit_date <= '" + to_dt.ToString() + "' order by visit_date";
+                            " where A.cid = B.cid and visit_date >= '" + from_dt.ToString() + "' and visit_date <= '" + to_dt.ToString() + "' order by A.visit_date";
 
                 MainClass.objComd.CommandText = SQLstr;
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(objDS, "PCunsulSummery");
+                try
+                {
+                    MainClass.objConn.Open();
+                    MainClass.objAdap.SelectCommand = MainClass.objComd;
+                    MainClass.objAdap.Fill(objDS, "PCunsulSummery");
+                }
+                catch
+                {
+                    MainClass.objConn.Close();
+                    this.Cursor = Cursors.Default;
+                    fmLoad.Hide();
+                    throw;
+                }
                 if (objDS.Tables["PCunsulSummery"].Rows.Count > 0)
                 {
                     try
                     {
+                        CrystalDecisions.CrystalReports.Engine.ReportDocument oldRpt = rptReportShow.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                        if (oldRpt != null)
+                            oldRpt.Dispose();
                         rptConsultationDetails cr = new rptConsultationDetails();
                         cr.SetDataSource(objDS);
                         cr.SetParameterValue(0, caption);
@@ -227,11 +241,14 @@ namespace ValreNia
                     }
                     catch (Exception ex)
                     {
-                        // Any failure while building the report is reported as a missing runtime,
-                        // and the form is then closed.
-                        MessageBox.Show("A dependency Crystal Report Redistribution is not installed. Please install Crystal Report Redistribution kit from CD-ROM.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        // Any failure while building the report is shown, and the form is then
+                        // closed.
+                        MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MainClass.objConn.Close();
+                        fmLoad.Hide();
                         this.Dispose();
                         this.Close();
+                        return;
                     }
                 }
                 else
@@ -247,19 +264,32 @@ namespace ValreNia
                             "fee,paid_fee,bal_fee " +
                             "from tblconsultant B, tblconsultationinfo A left join tblpatientinfo C on A.Pid=C.Pid " +
                             " where A.cid = B.cid and A.cid = @cid and visit_date >= '" + from_dt.ToString() + "' and visit_date <= '" + to_dt.ToString() + "' " +
-                            "order by visit_date";
+                            "order by A.visit_date";
                 MainClass.objComd.CommandText = SQLstr;
                 // Only cid is bound as a parameter; the date bounds are inlined. The shared
                 // command keeps this parameter after the call, so a second run on the same command
                 // would add @cid again.
                 MainClass.objComd.Parameters.AddWithValue("@cid", ctrlAnalysis1.ComboType.SelectedValue.ToString());
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(objDS, "PCunsulSummery");
+                try
+                {
+                    MainClass.objConn.Open();
+                    MainClass.objAdap.SelectCommand = MainClass.objComd;
+                    MainClass.objAdap.Fill(objDS, "PCunsulSummery");
+                }
+                catch
+                {
+                    MainClass.objConn.Close();
+                    this.Cursor = Cursors.Default;
+                    fmLoad.Hide();
+                    throw;
+                }
                 if (objDS.Tables["PCunsulSummery"].Rows.Count > 0)
                 {
                     try
                     {
+                        CrystalDecisions.CrystalReports.Engine.ReportDocument oldRpt = rptReportShow.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                        if (oldRpt != null)
+                            oldRpt.Dispose();
                         rptConsultationDetailsDr cr = new rptConsultationDetailsDr();
                         cr.SetDataSource(objDS);
                         cr.SetParameterValue(0, caption);
@@ -267,9 +297,12 @@ namespace ValreNia
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show("A dependency Crystal Report Redistribution is not installed. Please install Crystal Report Redistribution kit from CD-ROM.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MainClass.objConn.Close();
+                        fmLoad.Hide();
                         this.Dispose();
                         this.Close();
+                        return;
                     }
                 }
                 else
