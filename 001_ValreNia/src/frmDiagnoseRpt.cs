@@ -110,10 +110,10 @@ namespace ValreNia
             string ed = "";
             MainClass.objComd = MainClass.objConn.CreateCommand();
             var dsData = new dsPatientReceipt();
-            RegistryKey regCheckHead = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey regCheckHead = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             // Clinic settings are loaded into ZClinicInfo only when the registry value Header
             // equals "1". With any other value, or none, the report gets no header rows.
-            if (Convert.ToString(regCheckHead.GetValue("Header")) == "1")
+            if (regCheckHead != null && Convert.ToString(regCheckHead.GetValue("Header")) == "1")
             {
                 MainClass.objComd.CommandText = "select * from tblclinicsettings";
                 MainClass.objConn.Open();
@@ -121,7 +121,7 @@ namespace ValreNia
                 MainClass.objAdap.Fill(dsData, "ZClinicInfo");
                 MainClass.objConn.Close();
             }
-            regCheckHead.Close();
+            if (regCheckHead != null) regCheckHead.Close();
             if (ctrlAnalysis1.ReportType == "Daily")
             {
                 ed = st1;
@@ -186,12 +186,24 @@ namespace ValreNia
                 b = b + " and a.cid=c.cid";
                 weeklyHeading = weeklyHeading + " [All Consultant]</b></center>";
             }
-            b = b + " order by visit_date";
+            b = b + " order by a.visit_date";
             MainClass.objComd.CommandText = b;
-            MainClass.objConn.Open();
-            MainClass.objAdap.SelectCommand = MainClass.objComd;
-            MainClass.objAdap.Fill(dsData, "Diagnose");
-            MainClass.objConn.Close();
+            try
+            {
+                MainClass.objConn.Open();
+                MainClass.objAdap.SelectCommand = MainClass.objComd;
+                MainClass.objAdap.Fill(dsData, "Diagnose");
+            }
+            catch
+            {
+                Cursor = Cursors.Default;
+                fmLoad.Hide();
+                throw;
+            }
+            finally
+            {
+                MainClass.objConn.Close();
+            }
             // An empty result clears the viewer and shows a message instead of rendering an empty
             // report. The loading form is hidden before the message box so it does not cover it.
             if (dsData.Tables["Diagnose"].Rows.Count > 0)
