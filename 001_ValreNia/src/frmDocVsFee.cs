@@ -207,7 +207,7 @@ namespace ValreNia
                         MySqlDap.Fill(dsReceipt, "DocVsFee");
                         MySqlCon.Close();
 
-                        rptCapation = "<center>Monthly [" + st1.ToString("MMM-yyyy") + "] Analysis</center>";
+                        rptCapation = "<center>Monthly [" + dt1.ToString("MMM-yyyy") + "] Analysis</center>";
                     }
                     else
                     {
@@ -262,7 +262,7 @@ namespace ValreNia
                         MySqlDap.Fill(dsReceipt, "DocVsFee");
                         MySqlCon.Close();
 
-                        rptCapation = "<center>Monthly [" + st2.ToString("MMM-yyyy") + "] Analysis</center>";
+                        rptCapation = "<center>Monthly [" + dt2.ToString("MMM-yyyy") + "] Analysis</center>";
                     }
                 }
 
@@ -301,15 +301,15 @@ namespace ValreNia
                 }
 
                 // to add clinic details in result...
-                RegistryKey regKey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
-                if (Convert.ToString(regKey.GetValue("Header")) == "1")
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
+                if (regKey != null && Convert.ToString(regKey.GetValue("Header")) == "1")
                 {
                     MySqlDap = new MySqlDataAdapter("select * from tblclinicsettings", MySqlCon);
                     MySqlCon.Open();
                     MySqlDap.Fill(dsReceipt, "ZClinicInfo");
                     MySqlCon.Close();
                 }
-                regKey.Close();
+                if (regKey != null) regKey.Close();
 
                 // The report is built only when at least one period returned rows; otherwise the
                 // viewer is cleared and the user is told.
