@@ -115,6 +115,8 @@ namespace ValreNia
                 frmLoading ld = new frmLoading();
                 ld.Owner = this;
                 ld.Show();
+                try
+                {
 
                 MySqlCom = new MySqlCommand();
                 MySqlCon = new MySqlConnection();
@@ -227,7 +229,7 @@ namespace ValreNia
                         MySqlDap.Fill(dsReceipt, "DocVspat");
                         MySqlCon.Close();
 
-                        rptCapation = "<center>Monthly [" + startdate.ToString("MMM-yyyy") + "] Analysis</center>";
+                        rptCapation = "<center>Monthly [" + dtpStart.Value.ToString("MMM-yyyy") + "] Analysis</center>";
                     }
                     else
                     {
@@ -284,7 +286,7 @@ namespace ValreNia
                         MySqlDap.Fill(dsReceipt, "DocVspat");
                         MySqlCon.Close();
 
-                        rptCapation = "<center>Monthly [" + enddate1.ToString("MMM-yyyy") + "] Analysis</center>";
+                        rptCapation = "<center>Monthly [" + dtpStart.Value.ToString("MMM-yyyy") + "] Analysis</center>";
 
                     }
                 }
@@ -302,7 +304,7 @@ namespace ValreNia
                     }
                     else
                     {
-                        qry = "select C.Cname cid, P.Pname pid,count(CI.pid) NOV from tblconsultationinfo CI,tblPatientInfo P,tblConsultant C where C.Cid=CI.Cid and P.Pid = CI.pid and date_format(visit_date,'%Y') >= '" + fromDate + "' and date_format(visit_date,'%Y') <= '" + fromDate + "' and CI.Cid in(";
+                        qry = "select C.Cname cid, count(CI.pid) NOV from tblconsultationinfo CI,tblPatientInfo P,tblConsultant C where C.Cid=CI.Cid and P.Pid = CI.pid and date_format(visit_date,'%Y') >= '" + fromDate + "' and date_format(visit_date,'%Y') <= '" + fromDate + "' and CI.Cid in(";
 
                         for (int i = 0; i < chkLBDrName.CheckedItems.Count; i++)
                         {
@@ -327,15 +329,16 @@ namespace ValreNia
 
                 // A Header value of "1" under this registry key turns on the clinic header. Only
                 // then are the clinic settings loaded into ZClinicInfo for the report.
-                RegistryKey clinicRegKeys = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
-                if (Convert.ToString(clinicRegKeys.GetValue("Header")) == "1")
+                RegistryKey clinicRegKeys = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
+                if (clinicRegKeys != null && Convert.ToString(clinicRegKeys.GetValue("Header")) == "1")
                 {
                     MySqlDap = new MySqlDataAdapter("select * from tblclinicsettings", MySqlCon);
                     MySqlCon.Open();
                     MySqlDap.Fill(dsReceipt, "ZClinicInfo");
                     MySqlCon.Close();
                 }
-                clinicRegKeys.Close();
+                if (clinicRegKeys != null)
+                    clinicRegKeys.Close();
 
                 // An empty result shows a message and clears the viewer instead of showing a blank
                 // report.
@@ -364,6 +367,11 @@ namespace ValreNia
                 MySqlCon.Close();
                 MySqlDap.Dispose();
                 MySqlDS.Dispose();
+                }
+                finally
+                {
+                    ld.Close();
+                }
                 return;
             }
             // This is reached when "Select All" is not ticked and fewer than two consultants are
