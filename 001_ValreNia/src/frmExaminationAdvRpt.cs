@@ -100,8 +100,8 @@ namespace ValreNia
             //Validation
             bool flgInvalid = false;
             String errStr = "Please correct following errors: \n\n";
-            // Some advice must be ticked unless "Select All" is on.
-            if (chkAllD.Checked == false && chkExamAdv.CheckedItems.Count == 0)
+            // Some advice must be ticked, whether or not "Select All" is on.
+            if (chkExamAdv.CheckedItems.Count == 0)
             {
                 errStr = errStr + "Select Examinatinon Advice.\n";
                 flgInvalid = true;
@@ -134,10 +134,10 @@ namespace ValreNia
                 dateTimeTo = "";
                 MainClass.objComd = MainClass.objConn.CreateCommand();
                 dsPatientReceipt dsPatientReceipt = new dsPatientReceipt();
-                RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+                RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
                 // The clinic header rows are loaded only when the registry value Header is "1".
                 // Otherwise the ZClinicInfo table stays empty in the dataset passed to the report.
-                if (Convert.ToString(rk.GetValue("Header")) == "1")
+                if (rk != null && Convert.ToString(rk.GetValue("Header")) == "1")
                 {
                     MainClass.objComd.CommandText = "select * from tblclinicsettings";
                     MainClass.objConn.Open();
@@ -145,7 +145,7 @@ namespace ValreNia
                     MainClass.objAdap.Fill(dsPatientReceipt, "ZClinicInfo");
                     MainClass.objConn.Close();
                 }
-                rk.Close();
+                if (rk != null) rk.Close();
                 if (ctrlAnalysis1.ReportType == "Daily")
                 {
                     // A daily report uses the same date for both bounds. visit_date is compared
@@ -232,11 +232,21 @@ namespace ValreNia
                     SQL = SQL + " and a.cid=c.cid";
                     ReportSubTitle = ReportSubTitle + " [All Consultant]</b></p>";
                 }
-                SQL = SQL + " order by visit_date";
+                SQL = SQL + " order by a.visit_date";
                 MainClass.objComd.CommandText = SQL;
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(dsPatientReceipt, "ExaminationAdv");
+                try
+                {
+                    MainClass.objConn.Open();
+                    MainClass.objAdap.SelectCommand = MainClass.objComd;
+                    MainClass.objAdap.Fill(dsPatientReceipt, "ExaminationAdv");
+                }
+                catch
+                {
+                    MainClass.objConn.Close();
+                    this.Cursor = Cursors.Default;
+                    fmLoad.Hide();
+                    throw;
+                }
                 MainClass.objConn.Close();
                 // The report is bound only when rows exist. Otherwise the viewer is cleared and a
                 // message is shown instead of an empty report.
