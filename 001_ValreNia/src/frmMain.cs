@@ -1497,7 +1497,7 @@ namespace ValreNia
             this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.HelpButton = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.MainMenuStrip = this.toolApp;
+            this.MainMenuStrip = this.menuStrip1;
             this.Name = "frmMain";
             this.Text = "ValreNia+ D";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
