@@ -451,14 +451,14 @@ namespace ValreNia
                     sq = "select date_format(visit_date,'%e-%b-%y') Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and  visit_date >= '" + Hos1.ToString() + "' and visit_date <= '" + Hos2.ToString() + "'";
                     // Grouping by the full date gives one row per visited day. Days with no visits
                     // produce no row.
-                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%m-%d'),chief_complaint";
+                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%m-%d')";
                     rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + LastDayOfMonth.ToString("dd-MMM-yyyy") + "] Analysis</center>";
                 }
                 else
                 {
                     sq = "select date_format(visit_date,'%e-%b-%y') Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + Hos1.ToString() + "' and visit_date <= '" + Hos2.ToString() + "'";
-                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%m-%d'),chief_complaint";
-                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + LastDayOfMonth.ToString("dd-MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]<center>";
+                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%m-%d')";
+                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + LastDayOfMonth.ToString("dd-MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]</center>";
 
                 }
                 MySqlDap = new MySqlDataAdapter(sq, MySqlCon);
@@ -557,13 +557,13 @@ namespace ValreNia
                     sq = "select date_format(visit_date,'%b-%Y') Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and   date_format(visit_date,'%Y') >= '" + dd.ToString() + "' and date_format(visit_date,'%Y') <= '" + dd.ToString() + "'";
                     // The result is grouped per month and ordered by month number first. Since all
                     // rows share one year, this gives January to December.
-                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%M'),chief_complaint order by date_format(visit_date,'%m-%Y')";
+                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%M') order by date_format(visit_date,'%m-%Y')";
                     rptCapation = "<Center>Yearly [" + dd.ToString() + "] Analysis</center>";
                 }
                 else
                 {
                     sq = "select date_format(visit_date,'%b-%Y') Date,count(*) NOC from tblconsultationinfo where date_format(visit_date,'%Y') >= '" + dd.ToString() + "' and date_format(visit_date,'%Y') <= '" + dd.ToString() + "'";
-                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%M'),chief_complaint order by date_format(visit_date,'%m-%Y')";
+                    sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%M') order by date_format(visit_date,'%m-%Y')";
                     rptCapation = "<center>Yearly [" + dd.ToString() + "] Analysis<br>[" + cmbDrName.Text.ToString() + "]</center>";
                 }
                 MySqlDap = new MySqlDataAdapter(sq, MySqlCon);
@@ -573,15 +573,18 @@ namespace ValreNia
             }
             // The Header value under this key, when "1", adds the clinic settings as ZClinicInfo
             // so the report can print the clinic header.
-            Microsoft.Win32.RegistryKey regdis = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\ValreNia D", true);
-            if (Convert.ToString(regdis.GetValue("Header")) == "1")
+            Microsoft.Win32.RegistryKey regdis = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\ValreNia D", false);
+            if (regdis != null && Convert.ToString(regdis.GetValue("Header")) == "1")
             {
                 MySqlDap = new MySqlDataAdapter("select * from tblclinicsettings", MySqlCon);
                 MySqlCon.Open();
                 MySqlDap.Fill(dsReceipt, "ZClinicInfo");
                 MySqlCon.Close();
             }
-            regdis.Close();
+            if (regdis != null)
+            {
+                regdis.Close();
+            }
             // The report is bound only when at least one row came back. Otherwise the viewer is
             // cleared and the user is told.
             if (dsReceipt.Tables["Timely1"].Rows.Count > 0)
@@ -601,7 +604,7 @@ namespace ValreNia
                 MessageBox.Show("No Details Found.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
-            frm.Hide();
+            frm.Close();
             MySqlCon.Close();
             MySqlDap.Dispose();
             MySqlDS.Dispose();

@@ -238,7 +238,7 @@ namespace ValreNia.Tests
         {
             var f = Open(new frmNoOfComplaints());
             Analyse(f, "Week", Week, "Cavities");
-            Assert.Equal(new[] { "2-Mar-26|1", "2-Mar-26|1" }, Rows(f, "Timely1", "Date,NOC"));
+            Assert.Equal(new[] { "2-Mar-26|2" }, Rows(f, "Timely1", "Date,NOC"));
             Analyse(f, "Month", March, "Cavities");
             Assert.Equal(new[] { "till 14-Mar-2026|1", "till 21-Mar-2026|0", "till 28-Mar-2026|0", "till 31-Mar-2026|0", "till 7-Mar-2026|2" }, Rows(f, "Timely1", "Date,NOC"));
             Analyse(f, "Week", Week, "Ulcers in Mouth");
