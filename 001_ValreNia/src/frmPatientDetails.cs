@@ -144,10 +144,10 @@ namespace ValreNia
             }
             STR1 = STR1 + " order by pid";
 
-            RegistryKey rkCheckHeader = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey rkCheckHeader = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             // Clinic settings are loaded only when the Header registry value is "1". They fill
             // ZClinicInfo, which the report uses for the clinic header.
-            if (Convert.ToString(rkCheckHeader.GetValue("Header")) == "1")
+            if (rkCheckHeader != null && Convert.ToString(rkCheckHeader.GetValue("Header")) == "1")
             {
                 MainClass.objComd.CommandText = "select * from tblclinicsettings";
                 MainClass.objConn.Open();
@@ -155,11 +155,21 @@ namespace ValreNia
                 MainClass.objAdap.Fill(objRpt, "ZClinicInfo");
                 MainClass.objConn.Close();
             }
-            rkCheckHeader.Close();
+            if (rkCheckHeader != null)
+                rkCheckHeader.Close();
             MainClass.objComd.CommandText = STR1;
-            MainClass.objConn.Open();
-            MainClass.objAdap.SelectCommand = MainClass.objComd;
-            MainClass.objAdap.Fill(objRpt, "PatientDetails");
+            try
+            {
+                MainClass.objConn.Open();
+                MainClass.objAdap.SelectCommand = MainClass.objComd;
+                MainClass.objAdap.Fill(objRpt, "PatientDetails");
+            }
+            catch
+            {
+                MainClass.objConn.Close();
+                frm.Close();
+                throw;
+            }
             // The referral layout is used when the filter is on. Parameter 0 is the HTML heading
             // built above.
             if (objRpt.Tables["PatientDetails"].Rows.Count > 0)
@@ -190,7 +200,7 @@ namespace ValreNia
             MainClass.objConn.Close();
             objRpt.Dispose();
             MainClass.objAdap.Dispose();
-            frm.Hide();
+            frm.Close();
         }
 
         private void ctrlAnalysis1_ButtonClick(object sender, EventArgs e)
