@@ -75,7 +75,7 @@ namespace ValreNia
             MainClass.objComd = MainClass.objConn.CreateCommand();
             dsPatientReceipt ds = new dsPatientReceipt();
             String tmpS = "";
-            RegistryKey regkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey regkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             // ClinicInfo is filled only when the registry value Header is "1"; otherwise the
             // report gets that table empty. The key must exist, or regkey is null here.
             if (Convert.ToString(regkey.GetValue("Header")) == "1")
@@ -115,9 +115,19 @@ namespace ValreNia
             tmpS += " order by sch_date, sch_time";
             
             MainClass.objComd.CommandText = tmpS;
-            MainClass.objConn.Open();
-            MainClass.objAdap.SelectCommand = MainClass.objComd;
-            MainClass.objAdap.Fill(ds,"Scheduler");
+            try
+            {
+                MainClass.objConn.Open();
+                MainClass.objAdap.SelectCommand = MainClass.objComd;
+                MainClass.objAdap.Fill(ds,"Scheduler");
+            }
+            catch
+            {
+                MainClass.objConn.Close();
+                this.Cursor = Cursors.Default;
+                fmLoad.Hide();
+                throw;
+            }
             MainClass.objConn.Close();
 
             // k ends equal to the Scheduler row count and is passed to the report as the number of
@@ -151,9 +161,9 @@ namespace ValreNia
                     cr.SetParameterValue(3, k.ToString());
                 }
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("A dependency Crystal Report Redistribution is not installed. Please install Crystal Report Redistribution kit from CD-ROM.", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 Close();
             }
 
