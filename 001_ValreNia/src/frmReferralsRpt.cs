@@ -106,8 +106,8 @@ namespace ValreNia
             bool errBol = false;
             String errString = "Please correct following errors: \n\n";
 
-            // At least one referred doctor must be checked, unless "Select All" is on.
-            if (!chkAllD.Checked && chkRConsultant.CheckedItems.Count == 0)
+            // At least one referred doctor must be checked.
+            if (chkRConsultant.CheckedItems.Count == 0)
             {
                 errString += "Select Referral Consultant.\n";
                 errBol = true;
@@ -136,8 +136,8 @@ namespace ValreNia
 
             // Clinic header rows are loaded into ZClinicInfo only when the registry value Header
             // is "1". Otherwise the report gets no clinic info table.
-            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
-            if (Convert.ToString(key.GetValue("Header")) == "1")
+            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D");
+            if (key != null && Convert.ToString(key.GetValue("Header")) == "1")
             {
                 MainClass.objComd.CommandText = "select * from tblclinicsettings";
                 MainClass.objConn.Open();
@@ -145,7 +145,8 @@ namespace ValreNia
                 MainClass.objAdap.Fill(dsReport, "ZClinicInfo");
                 MainClass.objConn.Close();
             }
-            key.Close();
+            if (key != null)
+                key.Close();
 
             if (ctrlAnalysis1.ReportType == "Daily")
             {
@@ -226,12 +227,22 @@ namespace ValreNia
                 strRDrs +=" and a.cid=c.cid";
                 Header += " [All Consultant]</b></p>";
             }
-            strRDrs += " order by visit_date";
+            strRDrs += " order by a.visit_date";
             MainClass.objComd.CommandText = strRDrs;
-            MainClass.objConn.Open();
-            MainClass.objAdap.SelectCommand = MainClass.objComd;
-            MainClass.objAdap.Fill(dsReport, "Referral");
-            MainClass.objConn.Close();
+            try
+            {
+                MainClass.objConn.Open();
+                MainClass.objAdap.SelectCommand = MainClass.objComd;
+                MainClass.objAdap.Fill(dsReport, "Referral");
+                MainClass.objConn.Close();
+            }
+            catch
+            {
+                MainClass.objConn.Close();
+                this.Cursor = Cursors.Default;
+                fmLoad.Hide();
+                throw;
+            }
             // The report is bound only when at least one row matched. Otherwise the viewer is
             // cleared so it does not keep showing an earlier result.
             if (dsReport.Tables["Referral"].Rows.Count > 0)
@@ -269,7 +280,7 @@ namespace ValreNia
         {
             // Unchecking any doctor turns off "Select All". stateD is cleared around that change
             // so chkAllD_CheckedChanged does not go on to uncheck every doctor.
-            if (chkAllD.Checked && chkRConsultant.GetItemChecked(chkRConsultant.SelectedIndex) == false)
+            if (chkAllD.Checked && chkRConsultant.SelectedIndex >= 0 && chkRConsultant.GetItemChecked(chkRConsultant.SelectedIndex) == false)
             {
                 stateD = false;
                 chkAllD.Checked = false;
