@@ -47,6 +47,10 @@ namespace ValreNia
             MainClass.ApplyStyle(this);
             this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
             MainClass.OpenConnection("select * from tblSMTP", "SMTP");
+            if (regKey != null)
+            {
+                regKey.Close();
+            }
             regKey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
             if (regKey == null)
             {
