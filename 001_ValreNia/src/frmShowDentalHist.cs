@@ -295,6 +295,7 @@ namespace ValreNia
             objAdd.Owner = this;
             objAdd.ShowViewPanel = false;
             objAdd.ShowDialog();
+            objAdd.Dispose();
 
             // The rebuild restores ticks only from Complaint, so boxes ticked since this dialog
             // opened but not confirmed with OK are cleared.
