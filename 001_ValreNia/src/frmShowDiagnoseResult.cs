@@ -51,6 +51,7 @@ namespace ValreNia
         static string MouseButton = "";
         static string ConsultId = "";
         static frmLoading fmLoad = new frmLoading();
+        private bool jawTableLoaded = false;
 
         protected override void Dispose(bool disposing)
         {
@@ -539,8 +540,9 @@ namespace ValreNia
         {
             // With an empty id the table is neither cleared nor reloaded, so any rows already in
             // it remain and are shown.
-            if (ConsultationId != "")
+            if (ConsultationId != "" && !jawTableLoaded)
             {
+                jawTableLoaded = true;
                 MainClass.ClearTable("tmptblJaw");
                 // Backslashes and single quotes are doubled so the id cannot end the quoted MySQL
                 // string literal. For example, O'Brien\1 becomes O''Brien\\1.
