@@ -119,6 +119,7 @@ namespace ValreNia
             // The editor is modal, so the reload runs after it closes, and the checks are rebuilt
             // from Complaint.
             fmHabits.ShowDialog();
+            fmHabits.Dispose();
 
             ShowHabits();
         }
