@@ -78,6 +78,7 @@ namespace ValreNia
             history.Owner = this;
             history.ShowViewPanel = false;
             history.ShowDialog();            
+            history.Dispose();
             this.ShowMedicalHistory();
         }
 
