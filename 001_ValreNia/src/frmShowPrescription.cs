@@ -82,7 +82,7 @@ namespace ValreNia
             MainClass.ClearTable("RefCategory");
             MainClass.ClearTable("RefMedicine");
 
-                    sql = "select * from tblprescription where type!='Category' and ";
+                    sql = "select * from tblprescription where type!='Category' and (";
 
                     // Each complaint line becomes one ';'-terminated term; the trailing ';'
                     // flushes the last term. Example: "fever\r\ncough" gives "fever;cough;", so
@@ -112,17 +112,17 @@ namespace ValreNia
                         }
 
                         // Appended after every term, so medicines with an empty complaint are
-                        // always listed. Because AND binds tighter than OR, only the first LIKE is
-                        // tied to the type filter; the later OR clauses are not.
+                        // always listed. The OR clauses are grouped in parentheses, so all of them
+                        // are tied to the type filter.
                         sql += " or complain=''";
                         txt = string.Empty;
                     }
 
-                    sql += " order by name";
+                    sql += ") order by name";
 
                     MainClass.OpenConnection(sql, "RefMedicine");
 
-                    if (MainClass.objDS.Tables["RefMedicine"].Rows.Count >= 1)
+                    if (MainClass.objDS.Tables["RefMedicine"].Rows.Count >= 1 || ConsultationId != "")
                     {
                         lblMsg.Visible = false;
                         gvPrescription.DataSource = MainClass.objDS.Tables["RefMedicine"].DefaultView;
@@ -148,8 +148,8 @@ namespace ValreNia
                         }
 
                         // A consultation id switches to the saved prescription details, overriding
-                        // either source bound above. This runs only when RefMedicine had rows, so
-                        // an empty medicine list hides a saved prescription too.
+                        // either source bound above. This also runs when RefMedicine had no rows, so
+                        // a saved prescription is shown even with an empty medicine list.
                         if (ConsultationId != "")
                         {
                             MainClass.ClearTable("tblPrescDet");
@@ -218,6 +218,7 @@ namespace ValreNia
             pres.Owner = this;
             pres.ShowViewPanel = false;
             pres.ShowDialog();
+            pres.Dispose();
             // Reloads so a medicine added in the child dialog appears in the list.
             ShowPrescription();                          
         }
