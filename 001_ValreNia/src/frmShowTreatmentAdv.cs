@@ -255,6 +255,7 @@ namespace ValreNia
 			frmTT.Owner=this;
 			frmTT.ShowViewPanel=false;
 			frmTT.ShowDialog();
+			frmTT.Dispose();
 			// The reload takes its checks from Complaint again, not from the boxes that were
 			// checked before the editor opened.
 			this.ShowTreatmentAdvice();
