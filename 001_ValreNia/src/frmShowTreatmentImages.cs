@@ -391,7 +391,7 @@ namespace ValreNia
 			RowProvider.Delete();
 			// The whole panel is rebuilt from the view after a delete instead of removing single
 			// controls.
-			flowPanel1.Controls.Clear();
+			ClearPanel();
 			ShowTreatmentImages(Type);
 		}
 		private void lnk_Click(object sender, LinkLabelLinkClickedEventArgs e)
@@ -460,7 +460,7 @@ namespace ValreNia
 					
 					for(int i1=0;i1<dv.Count;i1++)
 					{
-						if(ConsultationId!="")
+						if(ConsultationId!="" && dv[i1]["imgs"] is byte[])
 						{
 							// Rows loaded from the database hold the image as a byte array. Rows
 							// added in this dialog hold the Bitmap itself, hence the two branches.
@@ -573,7 +573,7 @@ namespace ValreNia
 			// imgtype filter values.
 			Type=sender.ToString();
 			MenuItemClick(Type);
-			flowPanel1.Controls.Clear();
+			ClearPanel();
 			ShowTreatmentImages(Type);
 		}
 
@@ -590,7 +590,7 @@ namespace ValreNia
 			lnkAdd.Enabled=false;
 			Type=sender.ToString();
 			MenuItemClick(Type);
-			flowPanel1.Controls.Clear();
+			ClearPanel();
 			ShowTreatmentImages(Type);
 		}
 		private void MenuItemClick(string capation)
@@ -598,11 +598,34 @@ namespace ValreNia
 			lblOpt.Text=capation;
 		}
 
+		private void ClearPanel()
+		{
+			while(flowPanel1.Controls.Count>0)
+			{
+				Control c=flowPanel1.Controls[0];
+				Image img=null;
+				if(c is PictureBox) img=((PictureBox)c).Image;
+				else if(c is Label) img=((Label)c).Image;
+				c.Dispose();
+				if(img!=null && !ImageInTable(img)) img.Dispose();
+			}
+		}
+
+		private bool ImageInTable(Image img)
+		{
+			foreach(DataRow r in MainClass.objDS.Tables["dtTreatmentImg"].Rows)
+			{
+				DataRowVersion v=r.RowState==DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
+				if(object.ReferenceEquals(r["imgs",v],img)) return true;
+			}
+			return false;
+		}
+
 		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
 		{
 			btnBrowse.Enabled=false;
 			lnkAdd.Enabled=false;
-			flowPanel1.Controls.Clear();
+			ClearPanel();
 			Type=sender.ToString();
 			MenuItemClick(Type);
 			// Comparison layout: pre-treatment images, then a separator bar, then post-treatment
