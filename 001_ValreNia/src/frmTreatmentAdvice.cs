@@ -77,9 +77,9 @@ namespace ValreNia
             {
                 cmbDrName.Items.Add(MySqlDS.Tables["Comp"].Rows[i].ItemArray[0].ToString());
             }
-            // Index 0 needs at least one advice row. With an empty table this throws, and the
+            // Index 0 needs at least one advice row. With an empty table nothing is selected, and the
             // report button then has no SelectedItem to read.
-            cmbDrName.SelectedIndex = 0;
+            if (cmbDrName.Items.Count > 0) cmbDrName.SelectedIndex = 0;
             dg.Hide();
         }
 
@@ -181,7 +181,7 @@ namespace ValreNia
                     "and treatment_advice like concat('%', @advice, '%') " +
                     "group by date_format(visit_date,'%Y-%m-%d'),treatment_advice";
 
-                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + dtE.ToString("dd-MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]<center>";
+                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + dtE.ToString("dd-MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]</center>";
                 }
                 MySqlDap = new MySqlDataAdapter(strManipulation, MySqlCon);
                 // The @logid parameter is always added, even where the query text does not use it.
@@ -251,9 +251,9 @@ namespace ValreNia
                     MySqlDap.Fill(dsReceipt, "Timely4");
                     MySqlCon.Close();
 
-                    // tS has already been advanced to the start of the last span here, so the
-                    // caption's month comes from that span's start.
-                    rptCapation = "<center>Monthly [" + tS.ToString("MMM-yyyy") + "] Analysis</center>";
+                    // tS may already have been advanced past the month end here, so the
+                    // caption's month comes from tE.
+                    rptCapation = "<center>Monthly [" + tE.ToString("MMM-yyyy") + "] Analysis</center>";
                 }
                 else
                 {
@@ -294,7 +294,7 @@ namespace ValreNia
                     MySqlDap.Fill(dsReceipt, "Timely4");
                     MySqlCon.Close();
 
-                    rptCapation = "<center>Monthly [" + tS.ToString("MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]</center>";
+                    rptCapation = "<center>Monthly [" + tE.ToString("MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]</center>";
                 }
             }
             if (rbYearwise.Checked == true)
@@ -334,7 +334,7 @@ namespace ValreNia
 
             // The clinic header table is loaded only when the Header value under this machine key
             // is "1". The key must exist, because regKey is used without a null check.
-            regKey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            regKey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             if (Convert.ToString(regKey.GetValue("Header")) == "1")
             {
                 MySqlDap = new MySqlDataAdapter("select * from tblclinicsettings", MySqlCon);
@@ -360,7 +360,7 @@ namespace ValreNia
                 rptReportShow.ReportSource = null;
                 MessageBox.Show("No Details Found.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            dg.Hide();
+            dg.Close();
             MySqlCon.Close();
             this.MySqlDap.Dispose();
             this.MySqlDS.Dispose();
