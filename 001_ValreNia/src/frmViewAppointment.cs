@@ -249,7 +249,9 @@ namespace ValreNia
                         System.Data.DataRow objRow = MainClass.objDS.Tables["Scheduler"].Rows.Find(gvAppointment.Rows[e.RowIndex].Cells[0].Value.ToString());
                         MainClass.UpdateRecord("update tblscheduler set app_status='0' where id='" + SqlEscape(Convert.ToString(gvAppointment.Rows[e.RowIndex].Cells[0].Value)) + "'");
                         objRow.BeginEdit();
-                        objRow[7] = "Cancelled";
+                        objRow[8] = "Cancelled";
+                        objRow.EndEdit();
+                        MainClass.objDS.Tables["Scheduler"].AcceptChanges();
                         MessageBox.Show("Appointment cancelled successfully.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         if (MainClass.objDS.Tables["Scheduler"].Rows.Count > 0)
                         {
