@@ -67,7 +67,7 @@ namespace TrayTimerPopup
             string[] MysqlArr = new string[4];
             try
             {
-                objRsubkey = Registry.LocalMachine.OpenSubKey(@"Software\ValreNia D", true);
+                objRsubkey = Registry.LocalMachine.OpenSubKey(@"Software\ValreNia D", false);
 
                 if (objRsubkey == null)
                 {
@@ -93,11 +93,14 @@ namespace TrayTimerPopup
             try
             {
                 RegistryKey objRsubkey = Registry.LocalMachine.OpenSubKey(@"Software\ValreNia D", true);
-                objRsubkey = Registry.LocalMachine.CreateSubKey(@"Software\ValreNia D");
-                objRsubkey.SetValue("datasource", DataSource);
-                objRsubkey.SetValue("dbname", DBName);
-                objRsubkey.SetValue("userid", UserId);
-                objRsubkey.SetValue("password", Password);
+                if (objRsubkey != null) objRsubkey.Close();
+                using (objRsubkey = Registry.LocalMachine.CreateSubKey(@"Software\ValreNia D"))
+                {
+                    objRsubkey.SetValue("datasource", DataSource);
+                    objRsubkey.SetValue("dbname", DBName);
+                    objRsubkey.SetValue("userid", UserId);
+                    objRsubkey.SetValue("password", Password);
+                }
                 return true;
             }
             catch (Exception extest)
@@ -140,6 +143,7 @@ namespace TrayTimerPopup
             }
             catch (Exception e)
             {
+                if (!MysqlDS.Tables.Contains(tbName)) MysqlDS.Tables.Add(tbName);
                 MysqlCon.Close();
                 MysqlDap.Dispose();
             }
