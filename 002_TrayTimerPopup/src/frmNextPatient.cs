@@ -69,11 +69,17 @@ namespace TrayTimerPopup
             MysqlCom.Parameters.AddWithValue("@Id", Convert.ToString(
                         AppDatabase.MysqlDS.Tables["TblScheduler"].Rows[Convert.ToInt16(lblCount.Text)].ItemArray[0]));
             MysqlCon.ConnectionString = AppDatabase.StrCnn;
-            MysqlCon.Open();
-            MysqlCom.ExecuteNonQuery();
-            MysqlCon.Close();
-            MysqlQuery = null;
-            MysqlCom.Dispose();
+            try
+            {
+                MysqlCon.Open();
+                MysqlCom.ExecuteNonQuery();
+            }
+            finally
+            {
+                MysqlCon.Close();
+                MysqlQuery = null;
+                MysqlCom.Dispose();
+            }
             this.Close();
         }
 
