@@ -1374,6 +1374,25 @@ namespace ValreNia
         }
 
         /// <summary>
+        /// Runs reload, which rebuilds a pick list and its ticks from the saved text, and then
+        /// gives every item back the tick it had before, so ticks not yet confirmed with OK stay.
+        /// Items are matched by group and text.
+        /// </summary>
+        public static void KeepChecks(ListView list, Action reload)
+        {
+            List<string> ticked = new List<string>();
+            foreach (ListViewItem item in list.CheckedItems)
+            {
+                ticked.Add(item.Group + "|" + item.Text);
+            }
+            reload();
+            foreach (ListViewItem item in list.Items)
+            {
+                item.Checked = ticked.Contains(item.Group + "|" + item.Text);
+            }
+        }
+
+        /// <summary>
         /// Character codes: 65 to 90 are A to Z, 97 to 122 are a to z, 8 is backspace, 32 is space.
         /// Returns true for letters, space and backspace.
         /// </summary>

@@ -293,10 +293,9 @@ namespace ValreNia
             objAdd.Owner = this;
             objAdd.ShowViewPanel = false;
             objAdd.ShowDialog();
+            objAdd.Dispose();
 
-            // Ticks come back only from Complaint, so boxes ticked in this session but not
-            // confirmed with OK are cleared.
-            ShowChiefComplaint();
+            MainClass.KeepChecks(lstList, ShowChiefComplaint);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

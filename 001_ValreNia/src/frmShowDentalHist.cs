@@ -297,9 +297,7 @@ namespace ValreNia
             objAdd.ShowDialog();
             objAdd.Dispose();
 
-            // The rebuild restores ticks only from Complaint, so boxes ticked since this dialog
-            // opened but not confirmed with OK are cleared.
-            ShowDentalHistory();
+            MainClass.KeepChecks(lstList, ShowDentalHistory);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

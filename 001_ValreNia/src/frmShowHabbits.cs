@@ -116,12 +116,11 @@ namespace ValreNia
 
             fmHabits.Owner = this;
             fmHabits.ShowViewPanel = false;
-            // The editor is modal, so the reload runs after it closes, and the checks are rebuilt
-            // from Complaint.
+            // The editor is modal, so the reload runs after it closes and keeps the current ticks.
             fmHabits.ShowDialog();
             fmHabits.Dispose();
 
-            ShowHabits();
+            MainClass.KeepChecks(lstList, ShowHabits);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -79,7 +79,7 @@ namespace ValreNia
             history.ShowViewPanel = false;
             history.ShowDialog();            
             history.Dispose();
-            this.ShowMedicalHistory();
+            MainClass.KeepChecks(this.lstList, this.ShowMedicalHistory);
         }
 
         /// <summary>

@@ -228,14 +228,14 @@ namespace ValreNia
 
         private void lnkAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The editor is modal, so the list reloads after it closes. Because checks are rebuilt
-            // from Complaint, ticks made since opening and not confirmed with OK are replaced.
+            // The editor is modal, so the list reloads after it closes and keeps the current ticks.
             frmReferred frmRef = new frmReferred();
             frmRef.Owner = this;
             frmRef.ShowViewPanel = false;
             frmRef.ShowDialog();
+            frmRef.Dispose();
 
-            ShowReferred();
+            MainClass.KeepChecks(lstList, ShowReferred);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

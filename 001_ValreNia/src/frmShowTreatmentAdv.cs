@@ -256,9 +256,7 @@ namespace ValreNia
 			frmTT.ShowViewPanel=false;
 			frmTT.ShowDialog();
 			frmTT.Dispose();
-			// The reload takes its checks from Complaint again, not from the boxes that were
-			// checked before the editor opened.
-			this.ShowTreatmentAdvice();
+			MainClass.KeepChecks(lstList, this.ShowTreatmentAdvice);
 		}
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
