@@ -92,7 +92,7 @@ namespace ValreNia
                 caption = caption + " Report";
             }
             dsPatientReceipt objDS = new dsPatientReceipt();
-            RegistryKey MyReg = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey MyReg = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             if (Convert.ToString(MyReg.GetValue("Header")) == "1")
             {
                 new MySqlDataAdapter("select * from tblclinicsettings", MainClass.ConStr).Fill(objDS, "ZClinicInfo");

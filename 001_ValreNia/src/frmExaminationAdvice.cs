@@ -236,7 +236,7 @@ namespace ValreNia
                 MySqlCon.Close();
             }
 
-            RegistryKey objkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey objkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             // The clinic header table is filled only when the registry value is exactly "1"; any
             // other value or a missing value leaves it out.
             if (Convert.ToString(objkey.GetValue("Header")) == "1")

@@ -288,7 +288,7 @@ namespace ValreNia
 
             // The clinic header is loaded only when the registry value Header is "1"; the report
             // reads it from the ZClinicInfo table.
-            RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             if (Convert.ToString(regkey.GetValue("Header")) == "1")
             {
                 MySqlDap = new MySqlDataAdapter("select * from tblclinicsettings", MySqlCon);

@@ -267,7 +267,7 @@ namespace ValreNia
                 MySqlCon.Close();
             }
             //Get Clinic Settings
-            Microsoft.Win32.RegistryKey adkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            Microsoft.Win32.RegistryKey adkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             // A registry "Header" value of "1" adds the clinic settings table. The report can then
             // print the clinic's header details. Any other value leaves that table empty.
             if (Convert.ToString(adkey.GetValue("Header")) == "1")

@@ -149,7 +149,7 @@ namespace ValreNia
             dap.SelectCommand.Parameters.AddWithValue("@en", en);
             dap.SelectCommand.Parameters.AddWithValue("@cid", Convert.ToString(cmbDrName.SelectedValue));
             dap.Fill(dsReceipt, "Timely");
-            RegistryKey adkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey adkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             if (Convert.ToString(adkey.GetValue("Header")) == "1")
             {
                 new MySqlDataAdapter("select * from tblclinicsettings", MainClass.ConStr).Fill(dsReceipt, "ZClinicInfo");

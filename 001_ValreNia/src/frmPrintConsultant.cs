@@ -28,7 +28,7 @@ namespace ValreNia
             this.Cursor = Cursors.AppStarting;
             MainClass.objComd = MainClass.objConn.CreateCommand();
             dsPatientReceipt ds = new dsPatientReceipt();
-            RegistryKey regkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey regkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             if (regkey != null && Convert.ToString(regkey.GetValue("Header")) == "1")
             {
                 MainClass.objComd.CommandText = "select * from tblclinicsettings";

@@ -107,7 +107,7 @@ namespace ValreNia
             MainClass.objComd = MainClass.objConn.CreateCommand();
             dsPatientReceipt ds=new dsPatientReceipt();
 
-            Microsoft.Win32.RegistryKey objReg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            Microsoft.Win32.RegistryKey objReg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             // When the Header registry value is "1", the clinic settings fill a ZClinicInfo table
             // in the same dataset before the report data is loaded. Otherwise that table is left
             // empty.

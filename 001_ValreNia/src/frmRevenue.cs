@@ -317,9 +317,8 @@ namespace ValreNia
             }
 
             Microsoft.Win32.RegistryKey myKey;
-            // The key is opened with write access even though it is only read here. This fails if
-            // HKLM can't be written. A missing key gives null, and GetValue then throws.
-            myKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            // The key is only read here. A missing key gives null, and GetValue then throws.
+            myKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
 
             // Header rows go into "ZClinicInfo" only when the registry value is "1". Otherwise the
             // report gets no clinic header data.

@@ -67,7 +67,7 @@ namespace ValreNia
             dap.SelectCommand.Parameters.AddWithValue("@st", st);
             dap.SelectCommand.Parameters.AddWithValue("@en", en);
             dap.Fill(dsReceipt, "Timely4");
-            RegistryKey adkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey adkey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             if (Convert.ToString(adkey.GetValue("Header")) == "1")
             {
                 new MySqlDataAdapter("select * from tblclinicsettings", MainClass.ConStr).Fill(dsReceipt, "ZClinicInfo");

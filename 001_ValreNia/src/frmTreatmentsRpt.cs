@@ -57,7 +57,7 @@ namespace ValreNia
             DateTime st, en;
             string caption = frmClinicRevenue.Period(ctrlAnalysis1, out st, out en) + " Report";
             dsPatientReceipt dsPatientReceipt = new dsPatientReceipt();
-            RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
+            RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", false);
             if (Convert.ToString(rk.GetValue("Header")) == "1")
             {
                 new MySqlDataAdapter("select * from tblclinicsettings", MainClass.ConStr).Fill(dsPatientReceipt, "ZClinicInfo");
