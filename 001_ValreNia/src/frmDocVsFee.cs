@@ -330,7 +330,7 @@ namespace ValreNia
                     MessageBox.Show("No Details Found.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
-                loading.Hide();
+                loading.Close();
                 MySqlCon.Close();
                 MySqlDap.Dispose();
                 MySqlDS.Dispose();

@@ -265,7 +265,7 @@ namespace ValreNia
                 rptReportShow.ReportSource = null;
                 MessageBox.Show ("No Details Found.",this.Text,MessageBoxButtons.OK ,MessageBoxIcon.Asterisk);
             }
-            frm.Hide();
+            frm.Close();
             MySqlCon.Close();
             MySqlDap.Dispose();
             MySqlDS.Dispose();

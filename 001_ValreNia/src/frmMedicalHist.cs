@@ -315,7 +315,7 @@ namespace ValreNia
                 rptReportShow.ReportSource = null;
                 MessageBox.Show("No Details Found.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            l.Hide();
+            l.Close();
             MySqlCon.Close();
             MySqlDap.Dispose();
             MySqlDS.Dispose();

@@ -298,7 +298,7 @@ namespace ValreNia
                 rptReportShow.ReportSource = null;
                 MessageBox.Show("No Details Found.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            Lod.Hide();
+            Lod.Close();
 
             MySqlCon.Close();
             MySqlDS.Dispose();

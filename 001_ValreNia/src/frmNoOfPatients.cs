@@ -169,7 +169,7 @@ namespace ValreNia
                 rptReportShow.ReportSource = null;
                 MessageBox.Show("No Details Found.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            Lod.Hide();
+            Lod.Close();
         }
 
         private void lnkClose_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -351,7 +351,7 @@ namespace ValreNia
                 MessageBox.Show("No Details Found.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 
-            l.Hide();
+            l.Close();
             MySqlCon.Close();
             MySqlDap.Dispose();
             MySqlDS.Dispose();
