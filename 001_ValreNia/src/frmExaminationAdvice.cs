@@ -49,8 +49,8 @@ namespace ValreNia
             {
                 cmbDrName.Items.Add(MySqlDS.Tables["Comp"].Rows[i].ItemArray[0].ToString());
             }
-            // An empty advice table leaves no item to select, so this line throws.
-            cmbDrName.SelectedIndex = 0;
+            // An empty advice table leaves no item to select, and nothing is selected.
+            if (cmbDrName.Items.Count > 0) cmbDrName.SelectedIndex = 0;
             frm.Hide();
         }
 

@@ -61,7 +61,7 @@ namespace ValreNia
             }
             // This selects the first condition so SelectedItem is set before a report is asked
             // for.
-            cmbDrName.SelectedIndex = 0;
+            if (cmbDrName.Items.Count > 0) cmbDrName.SelectedIndex = 0;
             l.Hide();
         }
 

@@ -30,7 +30,7 @@ namespace ValreNia
             {
                 cmbDrName.Items.Add(r[0].ToString());
             }
-            cmbDrName.SelectedIndex = 0;
+            if (cmbDrName.Items.Count > 0) cmbDrName.SelectedIndex = 0;
         }
 
         private void rbWeekwise_CheckedChanged(object sender, EventArgs e)
