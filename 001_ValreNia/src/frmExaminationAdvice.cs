@@ -131,7 +131,7 @@ namespace ValreNia
                 else
                 {
                     qry = "select date_format(visit_date,'%e-%b-%y') Date,Investigation_Details,count(*) NOC from tblconsultationinfo where visit_date >= '" + dt1.ToString() + "' and visit_date <= '" + dt2.ToString() + "' and Investigation_Details like concat('%', @Advice, '%') group by date_format(visit_date,'%Y-%m-%d'),Investigation_Details";
-                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + e1.ToString("dd-MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]<center>";
+                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + e1.ToString("dd-MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]</center>";
                 }
                 MySqlDap = new MySqlDataAdapter(qry, MySqlCon);
                 // Must follow creating the adapter, because parameters are added to that adapter's

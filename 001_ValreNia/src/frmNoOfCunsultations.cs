@@ -167,7 +167,7 @@ namespace ValreNia
                 else
                 {
                     Query = "select date_format(visit_date,'%e-%b-%y') Date,cname cid,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid=C.cid and  visit_date >= '" + FirstDate.ToString() + "' and visit_date <= '" + LastDate.ToString() + "' and CI.Cid = @Cid group by visit_date,cid order by visit_date";
-                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + date4.ToString("dd-MMM-yyyy") + "] Analysis<BR>[Dr. " + cmbDrName.Text.ToString() + "]<center>";
+                    rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + date4.ToString("dd-MMM-yyyy") + "] Analysis<BR>[Dr. " + cmbDrName.Text.ToString() + "]</center>";
                 }
                 MySqlDap = new MySqlDataAdapter(Query, MySqlCon);
                 // The @Cid parameter is added in both branches. The all-consultants query never
