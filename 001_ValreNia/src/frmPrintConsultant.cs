@@ -40,9 +40,19 @@ namespace ValreNia
             if (regkey != null) { regkey.Close(); }
 
             MainClass.objComd.CommandText = "select cid,cname,specialisation,cellno,phone,address,cdegree,gender,date_format(join_dt,'%d-%b-%Y') join_dt from tblconsultant order by cname";
-            MainClass.objConn.Open();
-            MainClass.objAdap.SelectCommand = MainClass.objComd;
-            MainClass.objAdap.Fill(ds, "Consultant");
+            try
+            {
+                MainClass.objConn.Open();
+                MainClass.objAdap.SelectCommand = MainClass.objComd;
+                MainClass.objAdap.Fill(ds, "Consultant");
+            }
+            catch
+            {
+                MainClass.objConn.Close();
+                this.Cursor = Cursors.Default;
+                fmLoad.Hide();
+                throw;
+            }
             MainClass.objConn.Close();
 
             try
