@@ -61,9 +61,9 @@ namespace ValreNia
                 cr.SetDataSource(ds);
                 this.ViewConsultant.ReportSource = cr;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("A dependency Crystal Report Redistribution is not installed. Please install Crystal Report Redistribution kit from CD-ROM.", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 Close();
             }
             ds.Dispose();

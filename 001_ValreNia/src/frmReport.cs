@@ -266,9 +266,9 @@ namespace ValreNia
                     
                     MainClass.objConn.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("A dependency Crystal Report Redistribution is not installed. Please install Crystal Report Redistribution kit from CD-ROM.", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Dispose();
                     Close();
                 }
