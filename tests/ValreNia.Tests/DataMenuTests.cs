@@ -34,6 +34,7 @@ namespace ValreNia.Tests
             new frmShowHabbits().Complaint = "";
             Picker<frmShowHabbits>(p =>
             {
+                p.lstList.Items["Smoking"].Checked = true;
                 UI.Run(() => UI.Call(p, "lnkAdd_LinkClicked", null, null), f =>
                 {
                     Assert.False(UI.Get<GroupBox>(f, "grpView").Visible);
@@ -45,6 +46,8 @@ namespace ValreNia.Tests
                 });
                 Assert.Equal(new[] { "Habit added successfully." }, UI.Messages);
                 Assert.NotNull(p.lstList.Items["Bruxism"]);
+                // The tick made before Add New is still there after the reload.
+                Assert.True(p.lstList.Items["Smoking"].Checked);
             });
             Assert.Equal("Grinding at night", Db.Scalar("select description from tblhabits where shortname='Bruxism'"));
 
@@ -150,6 +153,13 @@ namespace ValreNia.Tests
             new frmShowPrescription { CheifComplaint = "Bad Breath" };
             Picker<frmShowPrescription>(p =>
                 Assert.Equal(0, UI.Get<DataGridView>(p, "gvPrescription").Rows.Count));
+
+            // A saved consultation shows its prescription even when its complaint offers no medicine.
+            Db.Exec("insert into tblprescriptiondetails(cid,name) values(7,'Amoxicillin')");
+            new frmShowPrescription { CheifComplaint = "Bad Breath", ConsultationId = "7" };
+            Picker<frmShowPrescription>(p =>
+                Assert.Equal("Amoxicillin", UI.Get<DataGridView>(p, "gvPrescription").Rows[0].Cells["drug"].Value));
+            new frmShowPrescription { ConsultationId = "" };
         }
     }
 }
