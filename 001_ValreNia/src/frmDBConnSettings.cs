@@ -62,8 +62,8 @@ namespace ValreNia
             }
             catch (Exception ex)
             {
-                // GetNextId shows the error and then throws; the shared connection and the
-                // "stru" table of VerifyTableStructure are left behind for the next call.
+                // GetNextId shows the error and then throws; the "stru" table of
+                // VerifyTableStructure is left behind, so it is cleared here for the next call.
                 MainClass.objConn.Close();
                 MainClass.ClearTable("stru");
                 MessageBox.Show("Database settings are saved, but the database could not be created or verified.\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
