@@ -196,7 +196,7 @@ namespace ValreNia
             try
             {
                 MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = (MySql.Data.MySqlClient.MySqlCommand)MainClass.objComd;
+                MainClass.objAdap.SelectCommand = MainClass.objComd;
                 MainClass.objAdap.Fill(ds, "ConsultancyInfo");
             }
             catch
