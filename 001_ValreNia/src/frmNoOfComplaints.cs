@@ -431,7 +431,7 @@ namespace ValreNia
             string dd = "";
             string ss = "";
             string sq = "";
-            string Hos1, Hos2;
+            string WeekStart, WeekEnd;
             DateTime LastDayOfMonth, StartDayOfMonth, EndDayOfMonth;
             TimeSpan ts;
             DateTime dtt, dtt1, dtt2;
@@ -444,11 +444,11 @@ namespace ValreNia
                 LastDayOfMonth = LastDayOfMonth.AddDays(6);
                 // The bounds are built as year-month-day without zero padding and compared by
                 // MySQL against visit_date.
-                Hos1 = dtpStart.Value.Year.ToString() + "-" + dtpStart.Value.Month.ToString() + "-" + dtpStart.Value.Day.ToString();
-                Hos2 = LastDayOfMonth.Year.ToString() + "-" + LastDayOfMonth.Month.ToString() + "-" + LastDayOfMonth.Day.ToString();
+                WeekStart = dtpStart.Value.Year.ToString() + "-" + dtpStart.Value.Month.ToString() + "-" + dtpStart.Value.Day.ToString();
+                WeekEnd = LastDayOfMonth.Year.ToString() + "-" + LastDayOfMonth.Month.ToString() + "-" + LastDayOfMonth.Day.ToString();
                 if (MainClass.Access == 0)
                 {
-                    sq = "select date_format(visit_date,'%e-%b-%y') Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and  visit_date >= '" + Hos1.ToString() + "' and visit_date <= '" + Hos2.ToString() + "'";
+                    sq = "select date_format(visit_date,'%e-%b-%y') Date,count(*) NOC from tblconsultationinfo CI,tblconsultant C where CI.cid = C.cid and C.Cname = @LoginId and  visit_date >= '" + WeekStart.ToString() + "' and visit_date <= '" + WeekEnd.ToString() + "'";
                     // Grouping by the full date gives one row per visited day. Days with no visits
                     // produce no row.
                     sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%m-%d')";
@@ -456,7 +456,7 @@ namespace ValreNia
                 }
                 else
                 {
-                    sq = "select date_format(visit_date,'%e-%b-%y') Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + Hos1.ToString() + "' and visit_date <= '" + Hos2.ToString() + "'";
+                    sq = "select date_format(visit_date,'%e-%b-%y') Date,count(*) NOC from tblconsultationinfo where visit_date >= '" + WeekStart.ToString() + "' and visit_date <= '" + WeekEnd.ToString() + "'";
                     sq = sq + " and chief_complaint like @Complaint group by date_format(visit_date,'%Y-%m-%d')";
                     rptCapation = "<center>Weekly [" + dtpStart.Value.ToString("dd-MMM-yyyy") + " to " + LastDayOfMonth.ToString("dd-MMM-yyyy") + "] Analysis<BR>[" + cmbDrName.Text.ToString() + "]</center>";
 
