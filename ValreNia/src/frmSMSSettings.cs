@@ -17,6 +17,10 @@ namespace ValreNia
             InitializeComponent();
             MainClass.ApplyStyle(this);
             MainClass.OpenConnection("select * from tblsmssettings", "SMSSettings");
+            if (regKey != null)
+            {
+                regKey.Close();
+            }
             regKey = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
             if (regKey == null)
             {
