@@ -1243,6 +1243,26 @@ namespace ValreNia
 
         }
         /// <summary>
+        /// Fills a report's table from objComd on the shared connection, which the caller closes.
+        /// When the query fails, the connection is closed, undo puts the calling form back (cursor,
+        /// loading form) and the error goes on to the caller.
+        /// </summary>
+        public static void FillReport(DataSet ds, string table, Action undo)
+        {
+            try
+            {
+                objConn.Open();
+                objAdap.SelectCommand = objComd;
+                objAdap.Fill(ds, table);
+            }
+            catch
+            {
+                objConn.Close();
+                undo();
+                throw;
+            }
+        }
+        /// <summary>
         /// Runs a statement that returns no rows on the shared connection, opening and closing it
         /// each time. Errors are shown to the user, not rethrown, so the caller cannot tell that
         /// the statement failed.

@@ -214,19 +214,7 @@ namespace ValreNia
                             " where A.cid = B.cid and visit_date >= '" + from_dt.ToString() + "' and visit_date <= '" + to_dt.ToString() + "' order by A.visit_date";
 
                 MainClass.objComd.CommandText = SQLstr;
-                try
-                {
-                    MainClass.objConn.Open();
-                    MainClass.objAdap.SelectCommand = MainClass.objComd;
-                    MainClass.objAdap.Fill(objDS, "PCunsulSummery");
-                }
-                catch
-                {
-                    MainClass.objConn.Close();
-                    this.Cursor = Cursors.Default;
-                    fmLoad.Hide();
-                    throw;
-                }
+                MainClass.FillReport(objDS, "PCunsulSummery", delegate { this.Cursor = Cursors.Default; fmLoad.Hide(); });
                 if (objDS.Tables["PCunsulSummery"].Rows.Count > 0)
                 {
                     try
@@ -270,19 +258,7 @@ namespace ValreNia
                 // command keeps this parameter after the call, so a second run on the same command
                 // would add @cid again.
                 MainClass.objComd.Parameters.AddWithValue("@cid", ctrlAnalysis1.ComboType.SelectedValue.ToString());
-                try
-                {
-                    MainClass.objConn.Open();
-                    MainClass.objAdap.SelectCommand = MainClass.objComd;
-                    MainClass.objAdap.Fill(objDS, "PCunsulSummery");
-                }
-                catch
-                {
-                    MainClass.objConn.Close();
-                    this.Cursor = Cursors.Default;
-                    fmLoad.Hide();
-                    throw;
-                }
+                MainClass.FillReport(objDS, "PCunsulSummery", delegate { this.Cursor = Cursors.Default; fmLoad.Hide(); });
                 if (objDS.Tables["PCunsulSummery"].Rows.Count > 0)
                 {
                     try

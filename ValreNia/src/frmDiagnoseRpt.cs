@@ -188,22 +188,8 @@ namespace ValreNia
             }
             b = b + " order by a.visit_date";
             MainClass.objComd.CommandText = b;
-            try
-            {
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(dsData, "Diagnose");
-            }
-            catch
-            {
-                Cursor = Cursors.Default;
-                fmLoad.Hide();
-                throw;
-            }
-            finally
-            {
-                MainClass.objConn.Close();
-            }
+            MainClass.FillReport(dsData, "Diagnose", delegate { Cursor = Cursors.Default; fmLoad.Hide(); });
+            MainClass.objConn.Close();
             // An empty result clears the viewer and shows a message instead of rendering an empty
             // report. The loading form is hidden before the message box so it does not cover it.
             if (dsData.Tables["Diagnose"].Rows.Count > 0)

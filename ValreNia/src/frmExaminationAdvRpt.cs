@@ -234,19 +234,7 @@ namespace ValreNia
                 }
                 SQL = SQL + " order by a.visit_date";
                 MainClass.objComd.CommandText = SQL;
-                try
-                {
-                    MainClass.objConn.Open();
-                    MainClass.objAdap.SelectCommand = MainClass.objComd;
-                    MainClass.objAdap.Fill(dsPatientReceipt, "ExaminationAdv");
-                }
-                catch
-                {
-                    MainClass.objConn.Close();
-                    this.Cursor = Cursors.Default;
-                    fmLoad.Hide();
-                    throw;
-                }
+                MainClass.FillReport(dsPatientReceipt, "ExaminationAdv", delegate { this.Cursor = Cursors.Default; fmLoad.Hide(); });
                 MainClass.objConn.Close();
                 // The report is bound only when rows exist. Otherwise the viewer is cleared and a
                 // message is shown instead of an empty report.

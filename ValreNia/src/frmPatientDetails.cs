@@ -158,18 +158,7 @@ namespace ValreNia
             if (rkCheckHeader != null)
                 rkCheckHeader.Close();
             MainClass.objComd.CommandText = STR1;
-            try
-            {
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(objRpt, "PatientDetails");
-            }
-            catch
-            {
-                MainClass.objConn.Close();
-                frm.Close();
-                throw;
-            }
+            MainClass.FillReport(objRpt, "PatientDetails", delegate { frm.Close(); });
             // The referral layout is used when the filter is on. Parameter 0 is the HTML heading
             // built above.
             if (objRpt.Tables["PatientDetails"].Rows.Count > 0)

@@ -115,19 +115,7 @@ namespace ValreNia
             tmpS += " order by sch_date, sch_time";
             
             MainClass.objComd.CommandText = tmpS;
-            try
-            {
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(ds,"Scheduler");
-            }
-            catch
-            {
-                MainClass.objConn.Close();
-                this.Cursor = Cursors.Default;
-                fmLoad.Hide();
-                throw;
-            }
+            MainClass.FillReport(ds, "Scheduler", delegate { this.Cursor = Cursors.Default; fmLoad.Hide(); });
             MainClass.objConn.Close();
 
             // k ends equal to the Scheduler row count and is passed to the report as the number of

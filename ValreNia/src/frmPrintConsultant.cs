@@ -40,19 +40,7 @@ namespace ValreNia
             if (regkey != null) { regkey.Close(); }
 
             MainClass.objComd.CommandText = "select cid,cname,specialisation,cellno,phone,address,cdegree,gender,date_format(join_dt,'%d-%b-%Y') join_dt from tblconsultant order by cname";
-            try
-            {
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(ds, "Consultant");
-            }
-            catch
-            {
-                MainClass.objConn.Close();
-                this.Cursor = Cursors.Default;
-                fmLoad.Hide();
-                throw;
-            }
+            MainClass.FillReport(ds, "Consultant", delegate { this.Cursor = Cursors.Default; fmLoad.Hide(); });
             MainClass.objConn.Close();
 
             try

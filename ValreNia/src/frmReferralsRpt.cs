@@ -229,20 +229,8 @@ namespace ValreNia
             }
             strRDrs += " order by a.visit_date";
             MainClass.objComd.CommandText = strRDrs;
-            try
-            {
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(dsReport, "Referral");
-                MainClass.objConn.Close();
-            }
-            catch
-            {
-                MainClass.objConn.Close();
-                this.Cursor = Cursors.Default;
-                fmLoad.Hide();
-                throw;
-            }
+            MainClass.FillReport(dsReport, "Referral", delegate { this.Cursor = Cursors.Default; fmLoad.Hide(); });
+            MainClass.objConn.Close();
             // The report is bound only when at least one row matched. Otherwise the viewer is
             // cleared so it does not keep showing an earlier result.
             if (dsReport.Tables["Referral"].Rows.Count > 0)

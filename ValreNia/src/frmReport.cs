@@ -193,19 +193,7 @@ namespace ValreNia
                 MainClass.objComd.CommandText = "select tblconsultationinfo.cid,tblconsultationinfo.pid,tblconsultationinfo.visit_date,sum(tblconsultationinfo.paid_fee) as combine_total,count(tblconsultationinfo.pid) as 'no_of_visit',tblconsultant.cname,tblpatientinfo.pname,tblpatientinfo.gender from tblconsultationinfo,tblconsultant,tblpatientinfo where tblconsultationinfo.visit_date>='" + startMonth + "' and tblconsultationinfo.visit_date<='" + endMonth + "' and tblconsultationinfo.cid=@cid and tblconsultant.cid=@cid and tblpatientinfo.pid=tblconsultationinfo.pid group by tblconsultationinfo.pid,tblpatientinfo.pid order by visit_date";
                 MainClass.objComd.Parameters.AddWithValue("@cid", ctrlAnalysis1.ComboType.SelectedValue.ToString());
             }
-            try
-            {
-                MainClass.objConn.Open();
-                MainClass.objAdap.SelectCommand = MainClass.objComd;
-                MainClass.objAdap.Fill(ds, "ConsultancyInfo");
-            }
-            catch
-            {
-                MainClass.objConn.Close();
-                this.Cursor = Cursors.Default;
-                fmLoad.Hide();
-                throw;
-            }
+            MainClass.FillReport(ds, "ConsultancyInfo", delegate { this.Cursor = Cursors.Default; fmLoad.Hide(); });
             // With no rows, the viewer is cleared and a message is shown instead of an empty
             // report.
             if (ds.Tables["ConsultancyInfo"].Rows.Count > 0)
