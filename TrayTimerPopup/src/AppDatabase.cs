@@ -92,9 +92,7 @@ namespace TrayTimerPopup
         {
             try
             {
-                RegistryKey objRsubkey = Registry.LocalMachine.OpenSubKey(@"Software\ValreNia D", true);
-                if (objRsubkey != null) objRsubkey.Close();
-                using (objRsubkey = Registry.LocalMachine.CreateSubKey(@"Software\ValreNia D"))
+                using (RegistryKey objRsubkey = Registry.LocalMachine.CreateSubKey(@"Software\ValreNia D"))
                 {
                     objRsubkey.SetValue("datasource", DataSource);
                     objRsubkey.SetValue("dbname", DBName);

@@ -1465,9 +1465,6 @@ namespace ValreNia
             {
                 // The values live under HKEY_LOCAL_MACHINE, so writing needs rights to that hive.
                 // Any failure, including lack of rights, returns false.
-                rk = Registry.LocalMachine.OpenSubKey("Software\\ValreNia D", true);
-                if (rk != null) rk.Close();
-
                 //Initialize registry subkey if it doesn't exist with the name of Software\ValreNia D
                 rk = Registry.LocalMachine.CreateSubKey("Software\\ValreNia D");
                 rk.SetValue("datasource", DataSource);
