@@ -250,6 +250,18 @@ namespace ValreNia
                             rpt.SetParameterValue(1, "");
                         }
                     }
+                    if (ReportOption.ToString() == "All")
+                    {
+                        rptReport rpt = new rptReport();
+                        rpt.SetDataSource(ds);
+                        rptReportShow.ReportSource = rpt;
+                        // Parameter 0 takes the paid total summed above and parameter 1 the date
+                        // caption, as rptUniqueReport does; parameter 4 labels the total with the
+                        // clinic's currency.
+                        rpt.SetParameterValue(0, IncomeTotal.ToString());
+                        rpt.SetParameterValue(1, txtRDate);
+                        rpt.SetParameterValue(4, curr_code);
+                    }
                     
                     
                     MainClass.objConn.Close();

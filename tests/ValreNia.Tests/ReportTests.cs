@@ -113,6 +113,13 @@ namespace ValreNia.Tests
             Analyse(f, "Daily", new DateTime(2026, 3, 3));
             NoRows(f, "No record(s) found.");
             f.Close();
+
+            f = Open(new frmReport { ReportOption = "All" });
+            Analyse(f, "Weekly", Week);
+            Assert.IsType<rptReport>(Report(f));
+            Assert.Equal(new[] { "P01|300", "P01|600", "P02|400" }, Rows(f, "ConsultancyInfo", "pid,paid_fee"));
+            Assert.Equal("1300", Report(f).ParameterValues[0]);
+            f.Close();
         }
 
         [Fact]
