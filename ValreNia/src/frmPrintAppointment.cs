@@ -23,7 +23,7 @@ namespace ValreNia
         string drId = "";
         string fDT = "";
         string tDT = "";
-        string app_status = "All"; //Default Value is All
+        string app_status = "-1"; //Default Value is -1, all statuses
 
         public string DrId
         {
@@ -105,8 +105,7 @@ namespace ValreNia
             // inclusive; they are bound as strings exactly as set through FromDate and ToDate.
             AddParameter(MainClass.objComd, "@fromDate", fDT.ToString());
             AddParameter(MainClass.objComd, "@toDate", tDT.ToString());
-            // The sentinel "-1" means no status filter; the default "All" is not that sentinel, so
-            // it is applied as a literal app_status match.
+            // The sentinel "-1", also the default, means no status filter.
             if (AppointmentStatus != "-1")
             {
                 tmpS += " and app_status=@appStatus";

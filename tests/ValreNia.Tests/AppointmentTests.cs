@@ -273,6 +273,12 @@ namespace ValreNia.Tests
             Assert.IsType<rptAllAppointment>(all);
             Assert.Equal(new object[] { from, to, "3" }, all.ParameterValues.Values);
             Assert.Equal(new[] { "Anil Das", "Meera Nair", "Ravi Kumar" }, Names(all));
+
+            // Without a status the report keeps its default, all statuses.
+            var p = new frmPrintAppointment(new frmLoading()) { DrId = "Show All", FromDate = from, ToDate = to };
+            p.Show();
+            Assert.Equal(Names(all), Names((ReportDocument)UI.Get<CrystalDecisions.Windows.Forms.CrystalReportViewer>(p, "ViewAppointment").ReportSource));
+            p.Close();
         }
 
         static string[] Names(ReportDocument r)
