@@ -135,19 +135,20 @@ namespace ValreNia
                     // Column 2 is both the item key and its text, so the pre-check code below
                     // finds items by consultant name. Columns 6 and 7 become the second and third
                     // list columns, and btnOK_Click reads the third as the consultant e-mail.
-                    lstList.Items.Add(Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[2]), Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[2]), 0);
-                    lstList.Items[i].SubItems.Add(Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[6]));
-                    lstList.Items[i].SubItems.Add(Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[7]));
+                    // The list sorts itself, so the added item is used rather than Items[i].
+                    ListViewItem item = lstList.Items.Add(Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[2]), Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[2]), 0);
+                    item.SubItems.Add(Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[6]));
+                    item.SubItems.Add(Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[7]));
 
                     // A non-empty column 1 names the consultant's hospital, which is looked up as
                     // a group name.
                     if (Convert.ToString(MainClass.objDS.Tables["RefDr"].Rows[i].ItemArray[1]) != "")
                     {
-                        lstList.Items[i].Group = lstList.Groups[lgh.Name];
+                        item.Group = lstList.Groups[lgh.Name];
                     }
                     else
                     {
-                        lstList.Items[i].Group = lstList.Groups["Individual"];
+                        item.Group = lstList.Groups["Individual"];
                     }
                 }
                 // Each line of Complaint is split into the group name inside the parentheses and

@@ -100,12 +100,12 @@ namespace ValreNia.Tests
             UI.Get<TextBox>(ed, "txtEmail").Text = "city@example.com";
             UI.Run(() => UI.Click(ed, "btnSave"));
             UI.Get<RadioButton>(ed, "rbConsultant").Checked = true;
-            UI.Get<TextBox>(ed, "txtName").Text = "Dr A";
+            UI.Get<TextBox>(ed, "txtName").Text = "Dr Oakes";
             UI.Get<ComboBox>(ed, "cmbHospital").SelectedItem = "City Hospital";
             UI.Get<TextBox>(ed, "txtSpecialisation").Text = "Oral Surgery";
             UI.Run(() => UI.Click(ed, "btnSave"));
             UI.Get<RadioButton>(ed, "rbConsultant").Checked = true;
-            UI.Get<TextBox>(ed, "txtName").Text = "Dr B";
+            UI.Get<TextBox>(ed, "txtName").Text = "Dr O'Neil";
             UI.Run(() => UI.Click(ed, "btnSave"));
             Assert.Equal(new[] { "Referral added successfully." }, UI.Messages);
 
@@ -114,18 +114,18 @@ namespace ValreNia.Tests
             UI.Get<TextBox>(ed, "txtName").Text = "Town Hospital";
             UI.Run(() => UI.Click(ed, "btnSave"));
             ed.Close();
-            Assert.Equal("Town Hospital", Db.Scalar("select hospital_name from tblreferred where dr_name='Dr A'"));
-            Assert.Equal(System.DBNull.Value, Db.Scalar("select hospital_name from tblreferred where dr_name='Dr B'"));
+            Assert.Equal("Town Hospital", Db.Scalar("select hospital_name from tblreferred where dr_name='Dr Oakes'"));
+            Assert.Equal(System.DBNull.Value, Db.Scalar("select hospital_name from tblreferred where dr_name='Dr O''Neil'"));
 
             // A choice saved before the rename names a hospital that is gone.
-            new frmShowReferred { Complaint = "Dr A,  (City Hospital)", ShowHavingEmail = false };
+            new frmShowReferred { Complaint = "Dr Oakes,  (City Hospital)", ShowHavingEmail = false };
             Picker<frmShowReferred>(p =>
             {
                 UI.Call(p, "ShowReferred");
                 ListView lst = UI.Get<ListView>(p, "lstList");
-                Assert.Equal("Town Hospital", lst.Items["Dr A"].Group.Header);
-                Assert.Equal("Oral Surgery", lst.Items["Dr A"].SubItems[1].Text);
-                Assert.Equal("Individual", lst.Items["Dr B"].Group.Header);
+                Assert.Equal("Town Hospital", lst.Items["Dr Oakes"].Group.Header);
+                Assert.Equal("Oral Surgery", lst.Items["Dr Oakes"].SubItems[1].Text);
+                Assert.Equal("Individual", lst.Items["Dr O'Neil"].Group.Header);
             });
         }
 
