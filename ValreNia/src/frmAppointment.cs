@@ -492,9 +492,9 @@ namespace ValreNia
             }
             if (flag == true) { MessageBox.Show(msg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
           
-            // A PM hour gets 12 added here, including 12. The insert reuses sDT from the last
-            // availability check, and the date is not read again.
-            if (cbT.SelectedItem.ToString() == "PM") { hour = (Convert.ToInt32(cbHour.SelectedItem.ToString())) + 12; }
+            // A PM hour gets 12 added except 12 PM, as in the availability check. The insert reuses
+            // sDT from the last availability check, and the date is not read again.
+            if (cbT.SelectedItem.ToString() == "PM" && cbHour.SelectedItem.ToString() != "12") { hour = (Convert.ToInt32(cbHour.SelectedItem.ToString())) + 12; }
             else { hour = Convert.ToInt32(cbHour.SelectedItem.ToString()); }
                 sTime = hour.ToString() + ":" + cbMin.SelectedItem.ToString();
                 strSql = "insert into tblscheduler(cid,pid,sch_date,sch_time,comment,name,exist_patient,email) values('" + Convert.ToString(cmbDrName.SelectedValue) + "','" + SqlText(Convert.ToString(txtPatientId.Text)) + "','" + Convert.ToString(sDT) + "','" + Convert.ToString(sTime) + "','" + SqlText(Convert.ToString(txtComment.Text)) + "','" + SqlText(Convert.ToString(txtName.Text)) + "','" + Convert.ToString(state) + "','" + SqlText(Convert.ToString(txtEmail.Text)) + "')";
