@@ -69,8 +69,7 @@ namespace ValreNia
         }
 
         /// <summary>
-        /// The rebuild after the editor closes shows new entries, but checks are restored only from
-        /// Complaint, not from this session's ticks.
+        /// The rebuild after the editor closes shows new entries and keeps this session's ticks.
         /// </summary>
         private void lnkAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
